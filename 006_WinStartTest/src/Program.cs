@@ -59,7 +59,7 @@ namespace WinStartTest
                         // program and arguments.
                         string filePath = "\"" + strPath[1] + "\"";
                         Process toStart = new Process();
-                        toStart.StartInfo.FileName = filePath;
+                        toStart.StartInfo.FileName = filePath.Trim('"');
                         toStart.StartInfo.Arguments = strPath[2];
                         toStart.Start();
                         Console.WriteLine(filePath);
@@ -69,7 +69,7 @@ namespace WinStartTest
                     {
                         string filePath = "\"" + strPath[1] + "\"";
                         Process toStart = new Process();
-                        toStart.StartInfo.FileName = filePath;
+                        toStart.StartInfo.FileName = filePath.Trim('"');
                         toStart.Start();
                         Console.WriteLine(filePath);
                     }
@@ -78,7 +78,7 @@ namespace WinStartTest
                 {
                     string filePath = "\"" + item + "\"";
                     Process toStart = new Process();
-                    toStart.StartInfo.FileName = filePath;
+                    toStart.StartInfo.FileName = filePath.Trim('"');
                     toStart.Start();
                     Console.WriteLine(filePath);
                 }
@@ -100,6 +100,7 @@ namespace WinStartTest
             {
                 // Invoke Start Menu Startup Folder Items for NT 6.0 and later
                 string sPath = "c:\\Users\\" + System.Environment.UserName + "\\AppData\\Roaming\\Microsoft\\Windows\\Start Menu\\Programs\\Startup\\";
+                sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
                 // Only files directly in the folder are listed, and a missing folder throws.
                 string[] sy_Menu = Directory.GetFiles(sPath);
 
@@ -120,6 +121,7 @@ namespace WinStartTest
             {
                 // Invoke Start Menu Startup Folder Items for NT 5.x and earlier
                 string sPath = "c:\\Documents and Settings\\" + System.Environment.UserName + "\\Start Menu\\Programs\\Startup\\";
+                sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
                 string[] sy_Menu = Directory.GetFiles(sPath);
 
                 foreach (string exePath in sy_Menu)
