@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -32,14 +31,6 @@ public class ToolShelfHeaderButton : Button
 			if (image != "" && File.Exists(image))
 			{
 				this.Image = Image.FromFile(image);
-			}
-		}
-
-		protected override bool ShowFocusCues
-		{
-			get
-			{
-				return false;
 			}
 		}
 }
