@@ -157,6 +157,25 @@ namespace DropInfo
             }
         }
         /// <summary>
+        /// SuperButton_Paint assigns Font on every paint. An equal font is not assigned again: it
+        /// changes nothing on Windows, and under Mono every Font assignment repaints the control,
+        /// so the tile would repaint forever and its neighbours would never be drawn.
+        /// </summary>
+        public override Font Font
+        {
+            get
+            {
+                return base.Font;
+            }
+            set
+            {
+                if (!base.Font.Equals(value))
+                {
+                    base.Font = value;
+                }
+            }
+        }
+        /// <summary>
         /// base.OnPaint paints the flat button and then raises Paint, which runs SuperButton_Paint,
         /// so the custom drawing lands on top.
         /// </summary>
