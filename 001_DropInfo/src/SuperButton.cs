@@ -552,7 +552,7 @@ namespace DropInfo
                     // A target whose icon could not be produced gets the stock picture
                     // Icons\whitepage.png from the application's startup folder. The file must
                     // exist there.
-                    myimage = Image.FromFile(Application.StartupPath + "\\Icons\\whitepage.png");
+                    myimage = Image.FromFile(Path.Combine(Application.StartupPath, "Icons", "whitepage.png"));
                     // Font band table as in the try block above.
                     if (Width <= 63)
                     {
