@@ -112,14 +112,14 @@ namespace touchthemeimport
                         {
                             continue;
                         }
-                        if (Directory.Exists(@"C:\temp\"))
+                        if (Directory.Exists(Path.GetFullPath(@"C:\temp\")))
                         {
-                            e2.Extract(@"C:\temp\",ExtractExistingFileAction.OverwriteSilently);
+                            e2.Extract(Path.GetFullPath(@"C:\temp\"),ExtractExistingFileAction.OverwriteSilently);
                         }
                         else
                         {
-                            Directory.CreateDirectory(@"C:\temp\");
-                            e2.Extract(@"C:\temp\",ExtractExistingFileAction.OverwriteSilently);
+                            Directory.CreateDirectory(Path.GetFullPath(@"C:\temp\"));
+                            e2.Extract(Path.GetFullPath(@"C:\temp\"),ExtractExistingFileAction.OverwriteSilently);
                         }
 
                     }
@@ -140,9 +140,9 @@ namespace touchthemeimport
                             if (IsUnderFolder(@"C:\temp\Themes\", @"C:\temp\Themes\" + importRoot)
                                 && IsUnderFolder(@"C:\temp\Themes\", @"C:\temp\Themes\" + importRoot + ".new"))
                             {
-                                Directory.CreateDirectory(@"C:\temp\Themes\" + importRoot);
+                                Directory.CreateDirectory(Path.GetFullPath(@"C:\temp\Themes\" + importRoot));
                                 DirectoryInfo oldroot1 = new DirectoryInfo(@"C:\temp\Themes\" + importRoot + ".new");
-                                DirectoryInfo newroot1 = new DirectoryInfo(@"C:\temp\Themes\" + importRoot);
+                                DirectoryInfo newroot1 = new DirectoryInfo(Path.GetFullPath(@"C:\temp\Themes\" + importRoot));
                                 WalkDirectoryTree(oldroot1, newroot1);
                             }
                         }
@@ -162,7 +162,7 @@ namespace touchthemeimport
 
                         importWait.progressBar1.PerformStep();
 
-                        IniFile metadata = new IniFile(@"C:\temp\Themes\metadata.ini");
+                        IniFile metadata = new IniFile(Path.GetFullPath(@"C:\temp\Themes\metadata.ini"));
                         string touchmajor = metadata.IniReadValue("Settings", "TouchMajorVersion");
                         string touchminor = metadata.IniReadValue("Settings", "TouchMinorVersion");
                         string touchbuild = metadata.IniReadValue("Settings", "TouchBuildVersion");
@@ -341,8 +341,8 @@ namespace touchthemeimport
 
         private static bool IsUnderFolder(string baseDir, string path)
         {
-            string root = Path.GetFullPath(baseDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
+            string root = Path.GetFullPath(baseDir.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar)).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 
         private void button1_Click(object sender, EventArgs e)

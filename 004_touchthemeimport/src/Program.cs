@@ -44,14 +44,14 @@ namespace touchthemeimport
                             {
                                 continue;
                             }
-                            if (System.IO.Directory.Exists(@"C:\temp\"))
+                            if (System.IO.Directory.Exists(Path.GetFullPath(@"C:\temp\")))
                             {
-                                e.Extract(@"C:\temp\", ExtractExistingFileAction.OverwriteSilently);
+                                e.Extract(Path.GetFullPath(@"C:\temp\"), ExtractExistingFileAction.OverwriteSilently);
                             }
                             else
                             {
-                                System.IO.Directory.CreateDirectory(@"C:\temp\");
-                                e.Extract(@"C:\temp\", ExtractExistingFileAction.OverwriteSilently);
+                                System.IO.Directory.CreateDirectory(Path.GetFullPath(@"C:\temp\"));
+                                e.Extract(Path.GetFullPath(@"C:\temp\"), ExtractExistingFileAction.OverwriteSilently);
                             }
                         }
                     }
@@ -73,9 +73,9 @@ namespace touchthemeimport
                                 // Each section is first merged from its ".new" folder into the
                                 // plain folder, so the later copy into the application takes the
                                 // updated files.
-                                System.IO.Directory.CreateDirectory(@"C:\temp\Themes\" + section);
+                                System.IO.Directory.CreateDirectory(Path.GetFullPath(@"C:\temp\Themes\" + section));
                                 DirectoryInfo Sourcedir = new DirectoryInfo(@"C:\temp\Themes\" + section + ".new");
-                                DirectoryInfo Destinationdir = new DirectoryInfo(@"C:\temp\Themes\" + section);
+                                DirectoryInfo Destinationdir = new DirectoryInfo(Path.GetFullPath(@"C:\temp\Themes\" + section));
                                 WalkDirectoryTree(Sourcedir, Destinationdir);
                             }
                         }
@@ -85,7 +85,7 @@ namespace touchthemeimport
                     IniFile inisi = new IniFile(Application.StartupPath + @"\start.ini");
                     String strver = inisi.IniReadValue("Settings", "MajorVersion");
                     String strsh = inisi.IniReadValue("Settings", "MinorVersion");
-                    IniFile inisv = new IniFile(@"C:\temp\Themes\metadata.ini");
+                    IniFile inisv = new IniFile(Path.GetFullPath(@"C:\temp\Themes\metadata.ini"));
                     String strving = inisv.IniReadValue("Settings", "TouchMajorVersion");
                     String strshing = inisv.IniReadValue("Settings", "TouchMinorVersion");
                     // Both parts are compared separately, so a package marked 3.0 is rejected by
@@ -184,8 +184,8 @@ namespace touchthemeimport
         {
             // The trailing separator is added so that a sibling such as C:\tempX\ does not pass
             // the prefix test for C:\temp\. For example, C:\temp becomes C:\temp\.
-            string fullBase = Path.GetFullPath(baseDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            string fullPath = Path.GetFullPath(path);
+            string fullBase = Path.GetFullPath(baseDir.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            string fullPath = Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar));
             // Matching ignores case because Windows paths are case-insensitive.
             return fullPath.StartsWith(fullBase, StringComparison.OrdinalIgnoreCase);
         }
