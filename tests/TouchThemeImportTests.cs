@@ -136,6 +136,7 @@ public class TouchThemeImportTests
         File.WriteAllText(config, "#!/bin/sh\ntouch \"$0.ran\"\n");
         Process.Start("chmod", "+x \"" + config + "\"").WaitForExit();
         string zip = Zip("Ocean.zip", "[Ocean]\r\nEnabled=0\r\n", "4", "3", "5000", Theme("Ocean"));
+        string startup = Ini("start.ini", "Settings", "WindowsStartup");
 
         List<string> titles = RunMain(Wizard(zip, () => false));
 
@@ -150,7 +151,7 @@ public class TouchThemeImportTests
         Assert.Equal("Exit to Windows", Ini("Themes/Ocean/English/kiosk.ini", "Text", "ExitToWindows"));
         Assert.Equal("Log Off", Ini("Themes/Ocean/English/kiosk.ini", "Text", "LogOff"));
         Assert.EndsWith(@"\Swype Inc\Swype Tablet\Swype.exe", Ini("Themes/Ocean/settings.ini", "OSK", "SwypePath"));
-        Assert.Equal("", Ini("start.ini", "Settings", "WindowsStartup"));
+        Assert.Equal(startup, Ini("start.ini", "Settings", "WindowsStartup"));
         Assert.False(Directory.Exists(Path.Combine(dir, "C:/temp/Themes")));
         for (int i = 0; i < 50 && !File.Exists(config + ".ran"); i++)
             Thread.Sleep(100);
