@@ -60,7 +60,7 @@ namespace VelleTro
 				WalkDirectoryTree(di, di2);
 				
 				//If theme exists overwrite theme
-				if (System.IO.File.Exists(copyTheme + "\\settings.ini") || System.IO.File.Exists(themename.nametheme + ".ini"))
+				if (System.IO.File.Exists(copyTheme + "\\settings.ini") || System.IO.File.Exists(copyTheme + themename.nametheme + ".ini"))
 				{
 					// Answering No returns at once, so the theme is not enabled, the settings are
 					// not written and the list is not refreshed.

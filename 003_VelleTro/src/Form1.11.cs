@@ -21,6 +21,9 @@ namespace VelleTro
         private void button34_Click(object sender, EventArgs e)
         {
         Export export = new Export(this);
+        // The loops below point themefile at each exported theme; it is put back on the
+        // selected theme afterwards.
+        IniFile selectedtheme = themefile;
         export.ShowDialog();
         if (export.DialogResult == DialogResult.Yes)
         {
@@ -113,6 +116,7 @@ namespace VelleTro
         zip.AddDirectory(Application.StartupPath + "\\Themes\\" + selecteditem + ".new", "Themes\\" + selecteditem + ".new");
 
         }
+        themefile = selectedtheme;
         form.progressBar1.PerformStep();
         // Both branches write the same keys. An existing metadata.ini is updated in place, so keys
         // not written here are kept.
@@ -441,6 +445,7 @@ namespace VelleTro
         zip.AddDirectory(Application.StartupPath + "\\Themes\\" + selecteditem + ".new", "Themes\\" + selecteditem + ".new");
 
         }
+        themefile = selectedtheme;
 
         if (File.Exists(Application.StartupPath + "\\Themes\\metadata.ini"))
         {
@@ -526,6 +531,7 @@ namespace VelleTro
             txtName.Visible = false;
             txtLarge.Text = "";
             txtAction.Text = "";
+            txtBtnArguments.Text = "";
             rtbAddButton.Visible = false;
             rtbEditButton.Visible = true;
             label50.Text = "Edit an existing Button:";
@@ -545,10 +551,11 @@ namespace VelleTro
                     // file throws FileNotFoundException, which is not caught here.
                     pbBtnLarge.BackgroundImage = Image.FromFile(
                     buttons.IniReadValue(ebuttonname, "Image"));
-                    // Action is loaded only when the button has an image; otherwise it stays
-                    // cleared.
+                    // Action and Arguments are loaded only when the button has an image;
+                    // otherwise they stay cleared.
                     txtLarge.Text = buttons.IniReadValue(ebuttonname, "Image");
                     txtAction.Text = buttons.IniReadValue(ebuttonname, "Action");
+                    txtBtnArguments.Text = buttons.IniReadValue(ebuttonname, "Arguments");
                 }
                 else
                 {
@@ -580,6 +587,7 @@ namespace VelleTro
             pbBtnLarge.BackgroundImage = null;
             txtLarge.Text = "";
             txtAction.Text = "";
+            txtBtnArguments.Text = "";
 
         }
 

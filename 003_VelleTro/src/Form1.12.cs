@@ -35,7 +35,7 @@ namespace VelleTro
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName))
                     {
                         File.Copy(ofdMKMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
-                        txtMKMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName;
+                        txtMKMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
                         pbMKMenu.BackgroundImage = Image.FromFile(txtMKMenu.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMKMenu.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName))
@@ -52,7 +52,7 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMKMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName, true);
-                            txtMKMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName;
+                            txtMKMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
                             pbMKMenu.BackgroundImage = Image.FromFile(txtMKMenu.Text);
                         }
                     }
@@ -98,7 +98,7 @@ namespace VelleTro
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName))
                     {
                         File.Copy(ofdMMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
-                        txtMMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName;
+                        txtMMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
                         pbMMenu.BackgroundImage = Image.FromFile(txtMMenu.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMMenu.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName))
@@ -112,13 +112,13 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName, true);
-                            txtMMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName;
+                            txtMMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
                             pbMMenu.BackgroundImage = Image.FromFile(txtMMenu.Text);
                         }
                     }
                     else
                     {
-                        MessageBox.Show(this, "The MiniKiosk Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
+                        MessageBox.Show(this, "The Drop Down Menu Background Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
 
                     }
                 }
@@ -249,7 +249,7 @@ namespace VelleTro
                     {
 
                         File.Copy(ofdMButton.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
-                        txtMButton.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName;
+                        txtMButton.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
                         pbMButton.BackgroundImage = Image.FromFile(txtMButton.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMButton.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName))
@@ -264,13 +264,13 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMButton.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName, true);
-                            txtMButton.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName;
+                            txtMButton.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
                             pbMButton.BackgroundImage = Image.FromFile(txtMButton.Text);
                         }
                     }
                     else
                     {
-                        MessageBox.Show(this, "The MiniKiosk Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
+                        MessageBox.Show(this, "The Menu Button Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
 
 
                     }
