@@ -205,7 +205,7 @@ namespace VelleTro
                     if (!File.Exists(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName))
                     {
                         File.Copy(this.ofdBkgnd.FileName, Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName);
-                        this.txtBkgnd.Text = Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName;
+                        this.txtBkgnd.Text = Path.GetFullPath(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName);
                         this.pictureBox18.BackgroundImage = Image.FromFile(this.txtBkgnd.Text);
                     }
                     else if (File.GetLastWriteTime(this.ofdBkgnd.FileName) == File.GetLastWriteTime(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName))
@@ -224,7 +224,7 @@ namespace VelleTro
                         Application.DoEvents();
                         // Overwrite must be true here because the destination is known to exist.
                         File.Copy(this.ofdBkgnd.FileName, Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName, true);
-                        this.txtBkgnd.Text = Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName;
+                        this.txtBkgnd.Text = Path.GetFullPath(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName);
                         this.pictureBox18.BackgroundImage = Image.FromFile(this.txtBkgnd.Text);
                     }
                 }
@@ -296,7 +296,7 @@ namespace VelleTro
                 }
                 // Runs even when the Flash calls above failed. The pause icon is always loaded
                 // from the Gloss Black EN resources, whichever theme is selected.
-                this.button9.Image = Image.FromFile(Application.StartupPath + @"\Themes\Gloss Black\EN\Resources\PauseHS.png");
+                this.button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + @"\Themes\Gloss Black\EN\Resources\PauseHS.png"));
             }
         }
 

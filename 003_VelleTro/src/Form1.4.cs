@@ -1108,13 +1108,13 @@ namespace VelleTro
                 // The button shows the action it will take next. While playing it shows the pause
                 // glyph, and that glyph is always taken from the Gloss Black\EN theme, whichever
                 // theme is selected.
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
             else
             {
                 axShockwaveFlash1.LoadMovie(0, file);
                 axShockwaveFlash1.Play();
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
 
 
@@ -1127,7 +1127,7 @@ namespace VelleTro
             if (axShockwaveFlash1.Playing)
             {
                 axShockwaveFlash1.Stop();
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PlayHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PlayHS.png"));
             }
             else
             {
@@ -1135,7 +1135,7 @@ namespace VelleTro
                 // so the path currently in the box is what plays.
                 axShockwaveFlash1.LoadMovie(0, txtAnimation.Text);
                 axShockwaveFlash1.Play();
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
         }
 

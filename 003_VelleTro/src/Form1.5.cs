@@ -402,7 +402,7 @@ namespace VelleTro
                         File.Copy(ofdBtnI.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName);
                         // For example, StartupPath C:\Kiosk, theme group Dark, theme Blue and file
                         // home.png give C:\Kiosk\Themes\Dark\Blue\Icons\home.png.
-                        txtLarge.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName;
+                        txtLarge.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName);
                     }
                     else
                     {
@@ -430,7 +430,7 @@ namespace VelleTro
                                 System.Windows.Forms.Application.DoEvents();
 
                                 File.Copy(ofdBtnI.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName, true);
-                                txtLarge.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName;
+                                txtLarge.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\" + ofdBtnI.SafeFileName);
                             }
                         }
                     }

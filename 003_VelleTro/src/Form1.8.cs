@@ -1000,7 +1000,7 @@ namespace VelleTro
                 // The pause icon is always read from the Gloss Black theme's EN resources,
                 // whichever theme is selected. Image.FromFile throws FileNotFoundException if that
                 // file is absent.
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
                 
             }
             else
@@ -1025,7 +1025,7 @@ namespace VelleTro
                 {
                     MessageBox.Show("Please close Garralor Touch Configuration, install Adobe Flash Player and try again.", "Adobe Flash Player Not Installed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                button9.Image = Image.FromFile(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png");
+                button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
             //LOC Inactive Settings
             if (Convert.ToInt32(settings.IniReadValue("LRS_Settings", "Inactive_Enabled")) == 1)

@@ -473,7 +473,7 @@ namespace VelleTro
                     {
 
                         System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
-                        textBox19.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                        textBox19.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                     }
                     else
@@ -490,7 +490,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName, true);
-                            textBox19.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                            textBox19.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                         }
                     }
@@ -520,7 +520,7 @@ namespace VelleTro
                     {
 
                         System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
-                        textBox22.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                        textBox22.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                     }
                     else
@@ -537,7 +537,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName, true);
-                            textBox22.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                            textBox22.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                         }
                     }
@@ -602,7 +602,7 @@ namespace VelleTro
                     {
 
                         System.IO.File.Copy(ofdTabBar.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
-                        txtTabBar.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName;
+                        txtTabBar.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
                         pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(txtTabBar.Text);
 
                     }
@@ -621,7 +621,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabBar.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName, true);
-                            txtTabBar.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName;
+                            txtTabBar.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
                             pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(txtTabBar.Text);
                         }
                     }
