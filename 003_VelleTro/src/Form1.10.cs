@@ -72,7 +72,7 @@ namespace VelleTro
 					{
 						foreach (FileInfo fileI in tfiles)
 						{
-							System.IO.File.Copy(appPath + Convert.ToString(fileI), copyTheme + Convert.ToString(fileI), true);
+							System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
 						}
 					}
 					else if (result7 == DialogResult.No) return;
@@ -81,7 +81,7 @@ namespace VelleTro
 				{
 					foreach (FileInfo fileI in tfiles)
 					{
-						System.IO.File.Copy(appPath + Convert.ToString(fileI), copyTheme + Convert.ToString(fileI), true);
+						System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
 					}
 				}
 				
@@ -142,8 +142,8 @@ namespace VelleTro
 						{
 							// DirectoryInfo's string form is the path it was built from, which
 							// ends in a backslash, so the file name can be appended directly.
-							System.IO.File.Copy(dirsource + Convert.ToString(file), copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
-							                    + Convert.ToString(file), true);
+							System.IO.File.Copy(dirsource + file.Name, copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
+							                    + file.Name, true);
 						}
 					}
 					else if (result7 == DialogResult.No) return;
@@ -152,8 +152,8 @@ namespace VelleTro
 				{
 					foreach (FileInfo file in languagepackfiles)
 					{
-						System.IO.File.Copy(dirsource + Convert.ToString(file), copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
-						                    + Convert.ToString(file), true);
+						System.IO.File.Copy(dirsource + file.Name, copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
+						                    + file.Name, true);
 					}
 				}
 				
