@@ -35,7 +35,7 @@ public class IniFile
                 if (IsKey(lines[end], Key))
                 {
                     lines[end] = entry;
-                    File.WriteAllLines(path, lines);
+                    Save(lines);
                     return;
                 }
             }
@@ -43,7 +43,29 @@ public class IniFile
                 end--;
             lines.Insert(end, entry);
         }
-        File.WriteAllLines(path, lines);
+        Save(lines);
+    }
+
+    // Like WritePrivateProfileString, a write the file system refuses (for example while another
+    // reader holds the file open without write sharing) fails without an exception.
+    private void Save(List<string> lines)
+    {
+        try
+        {
+            // Opened without truncating: the file is emptied only once the open has succeeded.
+            using (FileStream stream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write, FileShare.Read))
+            {
+                stream.SetLength(0);
+                using (StreamWriter writer = new StreamWriter(stream))
+                {
+                    foreach (string line in lines)
+                        writer.WriteLine(line);
+                }
+            }
+        }
+        catch (IOException)
+        {
+        }
     }
 
     /// <summary>Reads the key's value; "" when the file, the section or the key is absent.</summary>

@@ -853,7 +853,7 @@ namespace VelleTro
             this.label39.AutoSize = true;
             this.label39.Location = new System.Drawing.Point(366, 9);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(12, 13);
+            this.label39.Size = new System.Drawing.Size(200, 13);
             this.label39.TabIndex = 3;
             this.label39.Text = "";
             // 
@@ -890,7 +890,7 @@ namespace VelleTro
             this.label40.AutoSize = true;
             this.label40.Location = new System.Drawing.Point(408, 40);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(12, 13);
+            this.label40.Size = new System.Drawing.Size(200, 13);
             this.label40.TabIndex = 7;
             this.label40.Text = "";
             // 
@@ -908,14 +908,14 @@ namespace VelleTro
             this.label42.AutoSize = true;
             this.label42.Location = new System.Drawing.Point(103, 71);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(12, 13);
+            this.label42.Size = new System.Drawing.Size(200, 13);
             this.label42.TabIndex = 9;
             this.label42.Text = "";
             // 
             // label105
             // 
             this.label105.AutoSize = true;
-            this.label105.Location = new System.Drawing.Point(123, 71);
+            this.label105.Location = new System.Drawing.Point(311, 71);
             this.label105.Name = "label105";
             this.label105.Size = new System.Drawing.Size(77, 13);
             this.label105.TabIndex = 10;
@@ -924,9 +924,9 @@ namespace VelleTro
             // label41
             // 
             this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(206, 71);
+            this.label41.Location = new System.Drawing.Point(394, 71);
             this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(12, 13);
+            this.label41.Size = new System.Drawing.Size(200, 13);
             this.label41.TabIndex = 11;
             this.label41.Text = "";
             // 
@@ -1447,16 +1447,16 @@ namespace VelleTro
             this.lblt1current.AutoSize = true;
             this.lblt1current.Location = new System.Drawing.Point(10, 48);
             this.lblt1current.Name = "lblt1current";
-            this.lblt1current.Size = new System.Drawing.Size(84, 13);
+            this.lblt1current.Size = new System.Drawing.Size(100, 13);
             this.lblt1current.TabIndex = 1;
             this.lblt1current.Text = "Current PIN:";
             // 
             // txtt1current
             // 
-            this.txtt1current.Location = new System.Drawing.Point(102, 45);
+            this.txtt1current.Location = new System.Drawing.Point(118, 45);
             this.txtt1current.Name = "txtt1current";
             this.txtt1current.PasswordChar = '*';
-            this.txtt1current.Size = new System.Drawing.Size(90, 20);
+            this.txtt1current.Size = new System.Drawing.Size(100, 20);
             this.txtt1current.TabIndex = 2;
             this.txtt1current.Click += new System.EventHandler(this.txtt1current_Click);
             // 
@@ -1465,16 +1465,16 @@ namespace VelleTro
             this.lblt1new.AutoSize = true;
             this.lblt1new.Location = new System.Drawing.Point(10, 76);
             this.lblt1new.Name = "lblt1new";
-            this.lblt1new.Size = new System.Drawing.Size(56, 13);
+            this.lblt1new.Size = new System.Drawing.Size(100, 13);
             this.lblt1new.TabIndex = 3;
             this.lblt1new.Text = "New PIN:";
             // 
             // txtt1new
             // 
-            this.txtt1new.Location = new System.Drawing.Point(74, 73);
+            this.txtt1new.Location = new System.Drawing.Point(118, 73);
             this.txtt1new.Name = "txtt1new";
             this.txtt1new.PasswordChar = '*';
-            this.txtt1new.Size = new System.Drawing.Size(90, 20);
+            this.txtt1new.Size = new System.Drawing.Size(100, 20);
             this.txtt1new.TabIndex = 4;
             this.txtt1new.Click += new System.EventHandler(this.txtt1new_Click);
             // 
@@ -1483,21 +1483,21 @@ namespace VelleTro
             this.lblt1confirm.AutoSize = true;
             this.lblt1confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt1confirm.Name = "lblt1confirm";
-            this.lblt1confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt1confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt1confirm.TabIndex = 5;
             this.lblt1confirm.Text = "Confirm PIN:";
             // 
             // txtt1confirm
             // 
-            this.txtt1confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt1confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt1confirm.Name = "txtt1confirm";
             this.txtt1confirm.PasswordChar = '*';
-            this.txtt1confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt1confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt1confirm.TabIndex = 6;
             // 
             // btnt1gocode
             // 
-            this.btnt1gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt1gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt1gocode.Name = "btnt1gocode";
             this.btnt1gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt1gocode.TabIndex = 7;
@@ -1507,7 +1507,7 @@ namespace VelleTro
             // lblt1invalid
             // 
             this.lblt1invalid.AutoSize = true;
-            this.lblt1invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt1invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt1invalid.Name = "lblt1invalid";
             this.lblt1invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt1invalid.TabIndex = 8;
@@ -1517,7 +1517,7 @@ namespace VelleTro
             // lblt1nomatch
             // 
             this.lblt1nomatch.AutoSize = true;
-            this.lblt1nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt1nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt1nomatch.Name = "lblt1nomatch";
             this.lblt1nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt1nomatch.TabIndex = 9;
@@ -1527,7 +1527,7 @@ namespace VelleTro
             // lblt1goal
             // 
             this.lblt1goal.AutoSize = true;
-            this.lblt1goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt1goal.Location = new System.Drawing.Point(10, 205);
             this.lblt1goal.Name = "lblt1goal";
             this.lblt1goal.Size = new System.Drawing.Size(119, 13);
             this.lblt1goal.TabIndex = 10;
@@ -1549,7 +1549,7 @@ namespace VelleTro
             this.groupBox1.Controls.Add(this.lblt1goal);
             this.groupBox1.Location = new System.Drawing.Point(496, 110);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(250, 201);
+            this.groupBox1.Size = new System.Drawing.Size(260, 229);
             this.groupBox1.TabIndex = 14;
             this.groupBox1.Text = "Tab PIN";
             // 
@@ -2015,16 +2015,16 @@ namespace VelleTro
             this.lblt2current.AutoSize = true;
             this.lblt2current.Location = new System.Drawing.Point(10, 48);
             this.lblt2current.Name = "lblt2current";
-            this.lblt2current.Size = new System.Drawing.Size(84, 13);
+            this.lblt2current.Size = new System.Drawing.Size(100, 13);
             this.lblt2current.TabIndex = 1;
             this.lblt2current.Text = "Current PIN:";
             // 
             // txtt2current
             // 
-            this.txtt2current.Location = new System.Drawing.Point(102, 45);
+            this.txtt2current.Location = new System.Drawing.Point(118, 45);
             this.txtt2current.Name = "txtt2current";
             this.txtt2current.PasswordChar = '*';
-            this.txtt2current.Size = new System.Drawing.Size(90, 20);
+            this.txtt2current.Size = new System.Drawing.Size(100, 20);
             this.txtt2current.TabIndex = 2;
             this.txtt2current.Click += new System.EventHandler(this.txtt2current_Click);
             // 
@@ -2033,16 +2033,16 @@ namespace VelleTro
             this.lblt2new.AutoSize = true;
             this.lblt2new.Location = new System.Drawing.Point(10, 76);
             this.lblt2new.Name = "lblt2new";
-            this.lblt2new.Size = new System.Drawing.Size(56, 13);
+            this.lblt2new.Size = new System.Drawing.Size(100, 13);
             this.lblt2new.TabIndex = 3;
             this.lblt2new.Text = "New PIN:";
             // 
             // txtt2new
             // 
-            this.txtt2new.Location = new System.Drawing.Point(74, 73);
+            this.txtt2new.Location = new System.Drawing.Point(118, 73);
             this.txtt2new.Name = "txtt2new";
             this.txtt2new.PasswordChar = '*';
-            this.txtt2new.Size = new System.Drawing.Size(90, 20);
+            this.txtt2new.Size = new System.Drawing.Size(100, 20);
             this.txtt2new.TabIndex = 4;
             this.txtt2new.Click += new System.EventHandler(this.txtt2new_Click);
             // 
@@ -2051,21 +2051,21 @@ namespace VelleTro
             this.lblt2confirm.AutoSize = true;
             this.lblt2confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt2confirm.Name = "lblt2confirm";
-            this.lblt2confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt2confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt2confirm.TabIndex = 5;
             this.lblt2confirm.Text = "Confirm PIN:";
             // 
             // txtt2confirm
             // 
-            this.txtt2confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt2confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt2confirm.Name = "txtt2confirm";
             this.txtt2confirm.PasswordChar = '*';
-            this.txtt2confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt2confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt2confirm.TabIndex = 6;
             // 
             // btnt2gocode
             // 
-            this.btnt2gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt2gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt2gocode.Name = "btnt2gocode";
             this.btnt2gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt2gocode.TabIndex = 7;
@@ -2075,7 +2075,7 @@ namespace VelleTro
             // lblt2invalid
             // 
             this.lblt2invalid.AutoSize = true;
-            this.lblt2invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt2invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt2invalid.Name = "lblt2invalid";
             this.lblt2invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt2invalid.TabIndex = 8;
@@ -2085,7 +2085,7 @@ namespace VelleTro
             // lblt2nomatch
             // 
             this.lblt2nomatch.AutoSize = true;
-            this.lblt2nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt2nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt2nomatch.Name = "lblt2nomatch";
             this.lblt2nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt2nomatch.TabIndex = 9;
@@ -2095,7 +2095,7 @@ namespace VelleTro
             // lblt2goal
             // 
             this.lblt2goal.AutoSize = true;
-            this.lblt2goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt2goal.Location = new System.Drawing.Point(10, 205);
             this.lblt2goal.Name = "lblt2goal";
             this.lblt2goal.Size = new System.Drawing.Size(119, 13);
             this.lblt2goal.TabIndex = 10;
@@ -2117,7 +2117,7 @@ namespace VelleTro
             this.groupBox2.Controls.Add(this.lblt2goal);
             this.groupBox2.Location = new System.Drawing.Point(496, 110);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(250, 201);
+            this.groupBox2.Size = new System.Drawing.Size(260, 229);
             this.groupBox2.TabIndex = 14;
             this.groupBox2.Text = "Tab PIN";
             // 
@@ -2583,16 +2583,16 @@ namespace VelleTro
             this.lblt3current.AutoSize = true;
             this.lblt3current.Location = new System.Drawing.Point(10, 48);
             this.lblt3current.Name = "lblt3current";
-            this.lblt3current.Size = new System.Drawing.Size(84, 13);
+            this.lblt3current.Size = new System.Drawing.Size(100, 13);
             this.lblt3current.TabIndex = 1;
             this.lblt3current.Text = "Current PIN:";
             // 
             // txtt3current
             // 
-            this.txtt3current.Location = new System.Drawing.Point(102, 45);
+            this.txtt3current.Location = new System.Drawing.Point(118, 45);
             this.txtt3current.Name = "txtt3current";
             this.txtt3current.PasswordChar = '*';
-            this.txtt3current.Size = new System.Drawing.Size(90, 20);
+            this.txtt3current.Size = new System.Drawing.Size(100, 20);
             this.txtt3current.TabIndex = 2;
             this.txtt3current.Click += new System.EventHandler(this.txtt3current_Click);
             // 
@@ -2601,16 +2601,16 @@ namespace VelleTro
             this.lblt3new.AutoSize = true;
             this.lblt3new.Location = new System.Drawing.Point(10, 76);
             this.lblt3new.Name = "lblt3new";
-            this.lblt3new.Size = new System.Drawing.Size(56, 13);
+            this.lblt3new.Size = new System.Drawing.Size(100, 13);
             this.lblt3new.TabIndex = 3;
             this.lblt3new.Text = "New PIN:";
             // 
             // txtt3new
             // 
-            this.txtt3new.Location = new System.Drawing.Point(74, 73);
+            this.txtt3new.Location = new System.Drawing.Point(118, 73);
             this.txtt3new.Name = "txtt3new";
             this.txtt3new.PasswordChar = '*';
-            this.txtt3new.Size = new System.Drawing.Size(90, 20);
+            this.txtt3new.Size = new System.Drawing.Size(100, 20);
             this.txtt3new.TabIndex = 4;
             this.txtt3new.Click += new System.EventHandler(this.txtt3new_Click);
             // 
@@ -2619,21 +2619,21 @@ namespace VelleTro
             this.lblt3confirm.AutoSize = true;
             this.lblt3confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt3confirm.Name = "lblt3confirm";
-            this.lblt3confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt3confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt3confirm.TabIndex = 5;
             this.lblt3confirm.Text = "Confirm PIN:";
             // 
             // txtt3confirm
             // 
-            this.txtt3confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt3confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt3confirm.Name = "txtt3confirm";
             this.txtt3confirm.PasswordChar = '*';
-            this.txtt3confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt3confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt3confirm.TabIndex = 6;
             // 
             // btnt3gocode
             // 
-            this.btnt3gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt3gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt3gocode.Name = "btnt3gocode";
             this.btnt3gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt3gocode.TabIndex = 7;
@@ -2643,7 +2643,7 @@ namespace VelleTro
             // lblt3invalid
             // 
             this.lblt3invalid.AutoSize = true;
-            this.lblt3invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt3invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt3invalid.Name = "lblt3invalid";
             this.lblt3invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt3invalid.TabIndex = 8;
@@ -2653,7 +2653,7 @@ namespace VelleTro
             // lblt3nomatch
             // 
             this.lblt3nomatch.AutoSize = true;
-            this.lblt3nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt3nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt3nomatch.Name = "lblt3nomatch";
             this.lblt3nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt3nomatch.TabIndex = 9;
@@ -2663,7 +2663,7 @@ namespace VelleTro
             // lblt3goal
             // 
             this.lblt3goal.AutoSize = true;
-            this.lblt3goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt3goal.Location = new System.Drawing.Point(10, 205);
             this.lblt3goal.Name = "lblt3goal";
             this.lblt3goal.Size = new System.Drawing.Size(119, 13);
             this.lblt3goal.TabIndex = 10;
@@ -2685,7 +2685,7 @@ namespace VelleTro
             this.groupBox3.Controls.Add(this.lblt3goal);
             this.groupBox3.Location = new System.Drawing.Point(496, 110);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(250, 201);
+            this.groupBox3.Size = new System.Drawing.Size(260, 229);
             this.groupBox3.TabIndex = 14;
             this.groupBox3.Text = "Tab PIN";
             // 
@@ -3151,16 +3151,16 @@ namespace VelleTro
             this.lblt4current.AutoSize = true;
             this.lblt4current.Location = new System.Drawing.Point(10, 48);
             this.lblt4current.Name = "lblt4current";
-            this.lblt4current.Size = new System.Drawing.Size(84, 13);
+            this.lblt4current.Size = new System.Drawing.Size(100, 13);
             this.lblt4current.TabIndex = 1;
             this.lblt4current.Text = "Current PIN:";
             // 
             // txtt4current
             // 
-            this.txtt4current.Location = new System.Drawing.Point(102, 45);
+            this.txtt4current.Location = new System.Drawing.Point(118, 45);
             this.txtt4current.Name = "txtt4current";
             this.txtt4current.PasswordChar = '*';
-            this.txtt4current.Size = new System.Drawing.Size(90, 20);
+            this.txtt4current.Size = new System.Drawing.Size(100, 20);
             this.txtt4current.TabIndex = 2;
             this.txtt4current.Click += new System.EventHandler(this.txtt4current_Click);
             // 
@@ -3169,16 +3169,16 @@ namespace VelleTro
             this.lblt4new.AutoSize = true;
             this.lblt4new.Location = new System.Drawing.Point(10, 76);
             this.lblt4new.Name = "lblt4new";
-            this.lblt4new.Size = new System.Drawing.Size(56, 13);
+            this.lblt4new.Size = new System.Drawing.Size(100, 13);
             this.lblt4new.TabIndex = 3;
             this.lblt4new.Text = "New PIN:";
             // 
             // txtt4new
             // 
-            this.txtt4new.Location = new System.Drawing.Point(74, 73);
+            this.txtt4new.Location = new System.Drawing.Point(118, 73);
             this.txtt4new.Name = "txtt4new";
             this.txtt4new.PasswordChar = '*';
-            this.txtt4new.Size = new System.Drawing.Size(90, 20);
+            this.txtt4new.Size = new System.Drawing.Size(100, 20);
             this.txtt4new.TabIndex = 4;
             this.txtt4new.Click += new System.EventHandler(this.txtt4new_Click);
             // 
@@ -3187,21 +3187,21 @@ namespace VelleTro
             this.lblt4confirm.AutoSize = true;
             this.lblt4confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt4confirm.Name = "lblt4confirm";
-            this.lblt4confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt4confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt4confirm.TabIndex = 5;
             this.lblt4confirm.Text = "Confirm PIN:";
             // 
             // txtt4confirm
             // 
-            this.txtt4confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt4confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt4confirm.Name = "txtt4confirm";
             this.txtt4confirm.PasswordChar = '*';
-            this.txtt4confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt4confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt4confirm.TabIndex = 6;
             // 
             // btnt4gocode
             // 
-            this.btnt4gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt4gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt4gocode.Name = "btnt4gocode";
             this.btnt4gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt4gocode.TabIndex = 7;
@@ -3211,7 +3211,7 @@ namespace VelleTro
             // lblt4invalid
             // 
             this.lblt4invalid.AutoSize = true;
-            this.lblt4invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt4invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt4invalid.Name = "lblt4invalid";
             this.lblt4invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt4invalid.TabIndex = 8;
@@ -3221,7 +3221,7 @@ namespace VelleTro
             // lblt4nomatch
             // 
             this.lblt4nomatch.AutoSize = true;
-            this.lblt4nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt4nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt4nomatch.Name = "lblt4nomatch";
             this.lblt4nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt4nomatch.TabIndex = 9;
@@ -3231,7 +3231,7 @@ namespace VelleTro
             // lblt4goal
             // 
             this.lblt4goal.AutoSize = true;
-            this.lblt4goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt4goal.Location = new System.Drawing.Point(10, 205);
             this.lblt4goal.Name = "lblt4goal";
             this.lblt4goal.Size = new System.Drawing.Size(119, 13);
             this.lblt4goal.TabIndex = 10;
@@ -3253,7 +3253,7 @@ namespace VelleTro
             this.groupBox4.Controls.Add(this.lblt4goal);
             this.groupBox4.Location = new System.Drawing.Point(496, 110);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(250, 201);
+            this.groupBox4.Size = new System.Drawing.Size(260, 229);
             this.groupBox4.TabIndex = 14;
             this.groupBox4.Text = "Tab PIN";
             // 
@@ -3719,16 +3719,16 @@ namespace VelleTro
             this.lblt5current.AutoSize = true;
             this.lblt5current.Location = new System.Drawing.Point(10, 48);
             this.lblt5current.Name = "lblt5current";
-            this.lblt5current.Size = new System.Drawing.Size(84, 13);
+            this.lblt5current.Size = new System.Drawing.Size(100, 13);
             this.lblt5current.TabIndex = 1;
             this.lblt5current.Text = "Current PIN:";
             // 
             // txtt5current
             // 
-            this.txtt5current.Location = new System.Drawing.Point(102, 45);
+            this.txtt5current.Location = new System.Drawing.Point(118, 45);
             this.txtt5current.Name = "txtt5current";
             this.txtt5current.PasswordChar = '*';
-            this.txtt5current.Size = new System.Drawing.Size(90, 20);
+            this.txtt5current.Size = new System.Drawing.Size(100, 20);
             this.txtt5current.TabIndex = 2;
             this.txtt5current.Click += new System.EventHandler(this.txtt5current_Click);
             // 
@@ -3737,16 +3737,16 @@ namespace VelleTro
             this.lblt5new.AutoSize = true;
             this.lblt5new.Location = new System.Drawing.Point(10, 76);
             this.lblt5new.Name = "lblt5new";
-            this.lblt5new.Size = new System.Drawing.Size(56, 13);
+            this.lblt5new.Size = new System.Drawing.Size(100, 13);
             this.lblt5new.TabIndex = 3;
             this.lblt5new.Text = "New PIN:";
             // 
             // txtt5new
             // 
-            this.txtt5new.Location = new System.Drawing.Point(74, 73);
+            this.txtt5new.Location = new System.Drawing.Point(118, 73);
             this.txtt5new.Name = "txtt5new";
             this.txtt5new.PasswordChar = '*';
-            this.txtt5new.Size = new System.Drawing.Size(90, 20);
+            this.txtt5new.Size = new System.Drawing.Size(100, 20);
             this.txtt5new.TabIndex = 4;
             this.txtt5new.Click += new System.EventHandler(this.txtt5new_Click);
             // 
@@ -3755,21 +3755,21 @@ namespace VelleTro
             this.lblt5confirm.AutoSize = true;
             this.lblt5confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt5confirm.Name = "lblt5confirm";
-            this.lblt5confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt5confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt5confirm.TabIndex = 5;
             this.lblt5confirm.Text = "Confirm PIN:";
             // 
             // txtt5confirm
             // 
-            this.txtt5confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt5confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt5confirm.Name = "txtt5confirm";
             this.txtt5confirm.PasswordChar = '*';
-            this.txtt5confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt5confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt5confirm.TabIndex = 6;
             // 
             // btnt5gocode
             // 
-            this.btnt5gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt5gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt5gocode.Name = "btnt5gocode";
             this.btnt5gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt5gocode.TabIndex = 7;
@@ -3779,7 +3779,7 @@ namespace VelleTro
             // lblt5invalid
             // 
             this.lblt5invalid.AutoSize = true;
-            this.lblt5invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt5invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt5invalid.Name = "lblt5invalid";
             this.lblt5invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt5invalid.TabIndex = 8;
@@ -3789,7 +3789,7 @@ namespace VelleTro
             // lblt5nomatch
             // 
             this.lblt5nomatch.AutoSize = true;
-            this.lblt5nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt5nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt5nomatch.Name = "lblt5nomatch";
             this.lblt5nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt5nomatch.TabIndex = 9;
@@ -3799,7 +3799,7 @@ namespace VelleTro
             // lblt5goal
             // 
             this.lblt5goal.AutoSize = true;
-            this.lblt5goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt5goal.Location = new System.Drawing.Point(10, 205);
             this.lblt5goal.Name = "lblt5goal";
             this.lblt5goal.Size = new System.Drawing.Size(119, 13);
             this.lblt5goal.TabIndex = 10;
@@ -3821,7 +3821,7 @@ namespace VelleTro
             this.groupBox5.Controls.Add(this.lblt5goal);
             this.groupBox5.Location = new System.Drawing.Point(496, 110);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(250, 201);
+            this.groupBox5.Size = new System.Drawing.Size(260, 229);
             this.groupBox5.TabIndex = 14;
             this.groupBox5.Text = "Tab PIN";
             // 
@@ -4287,16 +4287,16 @@ namespace VelleTro
             this.lblt6current.AutoSize = true;
             this.lblt6current.Location = new System.Drawing.Point(10, 48);
             this.lblt6current.Name = "lblt6current";
-            this.lblt6current.Size = new System.Drawing.Size(84, 13);
+            this.lblt6current.Size = new System.Drawing.Size(100, 13);
             this.lblt6current.TabIndex = 1;
             this.lblt6current.Text = "Current PIN:";
             // 
             // txtt6current
             // 
-            this.txtt6current.Location = new System.Drawing.Point(102, 45);
+            this.txtt6current.Location = new System.Drawing.Point(118, 45);
             this.txtt6current.Name = "txtt6current";
             this.txtt6current.PasswordChar = '*';
-            this.txtt6current.Size = new System.Drawing.Size(90, 20);
+            this.txtt6current.Size = new System.Drawing.Size(100, 20);
             this.txtt6current.TabIndex = 2;
             this.txtt6current.Click += new System.EventHandler(this.txtt6current_Click);
             // 
@@ -4305,16 +4305,16 @@ namespace VelleTro
             this.lblt6new.AutoSize = true;
             this.lblt6new.Location = new System.Drawing.Point(10, 76);
             this.lblt6new.Name = "lblt6new";
-            this.lblt6new.Size = new System.Drawing.Size(56, 13);
+            this.lblt6new.Size = new System.Drawing.Size(100, 13);
             this.lblt6new.TabIndex = 3;
             this.lblt6new.Text = "New PIN:";
             // 
             // txtt6new
             // 
-            this.txtt6new.Location = new System.Drawing.Point(74, 73);
+            this.txtt6new.Location = new System.Drawing.Point(118, 73);
             this.txtt6new.Name = "txtt6new";
             this.txtt6new.PasswordChar = '*';
-            this.txtt6new.Size = new System.Drawing.Size(90, 20);
+            this.txtt6new.Size = new System.Drawing.Size(100, 20);
             this.txtt6new.TabIndex = 4;
             this.txtt6new.Click += new System.EventHandler(this.txtt6new_Click);
             // 
@@ -4323,21 +4323,21 @@ namespace VelleTro
             this.lblt6confirm.AutoSize = true;
             this.lblt6confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt6confirm.Name = "lblt6confirm";
-            this.lblt6confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt6confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt6confirm.TabIndex = 5;
             this.lblt6confirm.Text = "Confirm PIN:";
             // 
             // txtt6confirm
             // 
-            this.txtt6confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt6confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt6confirm.Name = "txtt6confirm";
             this.txtt6confirm.PasswordChar = '*';
-            this.txtt6confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt6confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt6confirm.TabIndex = 6;
             // 
             // btnt6gocode
             // 
-            this.btnt6gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt6gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt6gocode.Name = "btnt6gocode";
             this.btnt6gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt6gocode.TabIndex = 7;
@@ -4347,7 +4347,7 @@ namespace VelleTro
             // lblt6invalid
             // 
             this.lblt6invalid.AutoSize = true;
-            this.lblt6invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt6invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt6invalid.Name = "lblt6invalid";
             this.lblt6invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt6invalid.TabIndex = 8;
@@ -4357,7 +4357,7 @@ namespace VelleTro
             // lblt6nomatch
             // 
             this.lblt6nomatch.AutoSize = true;
-            this.lblt6nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt6nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt6nomatch.Name = "lblt6nomatch";
             this.lblt6nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt6nomatch.TabIndex = 9;
@@ -4367,7 +4367,7 @@ namespace VelleTro
             // lblt6goal
             // 
             this.lblt6goal.AutoSize = true;
-            this.lblt6goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt6goal.Location = new System.Drawing.Point(10, 205);
             this.lblt6goal.Name = "lblt6goal";
             this.lblt6goal.Size = new System.Drawing.Size(119, 13);
             this.lblt6goal.TabIndex = 10;
@@ -4389,7 +4389,7 @@ namespace VelleTro
             this.groupBox6.Controls.Add(this.lblt6goal);
             this.groupBox6.Location = new System.Drawing.Point(496, 110);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(250, 201);
+            this.groupBox6.Size = new System.Drawing.Size(260, 229);
             this.groupBox6.TabIndex = 14;
             this.groupBox6.Text = "Tab PIN";
             // 
@@ -4855,16 +4855,16 @@ namespace VelleTro
             this.lblt7current.AutoSize = true;
             this.lblt7current.Location = new System.Drawing.Point(10, 48);
             this.lblt7current.Name = "lblt7current";
-            this.lblt7current.Size = new System.Drawing.Size(84, 13);
+            this.lblt7current.Size = new System.Drawing.Size(100, 13);
             this.lblt7current.TabIndex = 1;
             this.lblt7current.Text = "Current PIN:";
             // 
             // txtt7current
             // 
-            this.txtt7current.Location = new System.Drawing.Point(102, 45);
+            this.txtt7current.Location = new System.Drawing.Point(118, 45);
             this.txtt7current.Name = "txtt7current";
             this.txtt7current.PasswordChar = '*';
-            this.txtt7current.Size = new System.Drawing.Size(90, 20);
+            this.txtt7current.Size = new System.Drawing.Size(100, 20);
             this.txtt7current.TabIndex = 2;
             this.txtt7current.Click += new System.EventHandler(this.txtt7current_Click);
             // 
@@ -4873,16 +4873,16 @@ namespace VelleTro
             this.lblt7new.AutoSize = true;
             this.lblt7new.Location = new System.Drawing.Point(10, 76);
             this.lblt7new.Name = "lblt7new";
-            this.lblt7new.Size = new System.Drawing.Size(56, 13);
+            this.lblt7new.Size = new System.Drawing.Size(100, 13);
             this.lblt7new.TabIndex = 3;
             this.lblt7new.Text = "New PIN:";
             // 
             // txtt7new
             // 
-            this.txtt7new.Location = new System.Drawing.Point(74, 73);
+            this.txtt7new.Location = new System.Drawing.Point(118, 73);
             this.txtt7new.Name = "txtt7new";
             this.txtt7new.PasswordChar = '*';
-            this.txtt7new.Size = new System.Drawing.Size(90, 20);
+            this.txtt7new.Size = new System.Drawing.Size(100, 20);
             this.txtt7new.TabIndex = 4;
             this.txtt7new.Click += new System.EventHandler(this.txtt7new_Click);
             // 
@@ -4891,21 +4891,21 @@ namespace VelleTro
             this.lblt7confirm.AutoSize = true;
             this.lblt7confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt7confirm.Name = "lblt7confirm";
-            this.lblt7confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt7confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt7confirm.TabIndex = 5;
             this.lblt7confirm.Text = "Confirm PIN:";
             // 
             // txtt7confirm
             // 
-            this.txtt7confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt7confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt7confirm.Name = "txtt7confirm";
             this.txtt7confirm.PasswordChar = '*';
-            this.txtt7confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt7confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt7confirm.TabIndex = 6;
             // 
             // btnt7gocode
             // 
-            this.btnt7gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt7gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt7gocode.Name = "btnt7gocode";
             this.btnt7gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt7gocode.TabIndex = 7;
@@ -4915,7 +4915,7 @@ namespace VelleTro
             // lblt7invalid
             // 
             this.lblt7invalid.AutoSize = true;
-            this.lblt7invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt7invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt7invalid.Name = "lblt7invalid";
             this.lblt7invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt7invalid.TabIndex = 8;
@@ -4925,7 +4925,7 @@ namespace VelleTro
             // lblt7nomatch
             // 
             this.lblt7nomatch.AutoSize = true;
-            this.lblt7nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt7nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt7nomatch.Name = "lblt7nomatch";
             this.lblt7nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt7nomatch.TabIndex = 9;
@@ -4935,7 +4935,7 @@ namespace VelleTro
             // lblt7goal
             // 
             this.lblt7goal.AutoSize = true;
-            this.lblt7goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt7goal.Location = new System.Drawing.Point(10, 205);
             this.lblt7goal.Name = "lblt7goal";
             this.lblt7goal.Size = new System.Drawing.Size(119, 13);
             this.lblt7goal.TabIndex = 10;
@@ -4957,7 +4957,7 @@ namespace VelleTro
             this.groupBox7.Controls.Add(this.lblt7goal);
             this.groupBox7.Location = new System.Drawing.Point(496, 110);
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(250, 201);
+            this.groupBox7.Size = new System.Drawing.Size(260, 229);
             this.groupBox7.TabIndex = 14;
             this.groupBox7.Text = "Tab PIN";
             // 
@@ -5381,16 +5381,16 @@ namespace VelleTro
             this.lblt8current.AutoSize = true;
             this.lblt8current.Location = new System.Drawing.Point(10, 48);
             this.lblt8current.Name = "lblt8current";
-            this.lblt8current.Size = new System.Drawing.Size(84, 13);
+            this.lblt8current.Size = new System.Drawing.Size(100, 13);
             this.lblt8current.TabIndex = 1;
             this.lblt8current.Text = "Current PIN:";
             // 
             // txtt8current
             // 
-            this.txtt8current.Location = new System.Drawing.Point(102, 45);
+            this.txtt8current.Location = new System.Drawing.Point(118, 45);
             this.txtt8current.Name = "txtt8current";
             this.txtt8current.PasswordChar = '*';
-            this.txtt8current.Size = new System.Drawing.Size(90, 20);
+            this.txtt8current.Size = new System.Drawing.Size(100, 20);
             this.txtt8current.TabIndex = 2;
             this.txtt8current.Click += new System.EventHandler(this.txtt8current_Click);
             // 
@@ -5399,16 +5399,16 @@ namespace VelleTro
             this.lblt8new.AutoSize = true;
             this.lblt8new.Location = new System.Drawing.Point(10, 76);
             this.lblt8new.Name = "lblt8new";
-            this.lblt8new.Size = new System.Drawing.Size(56, 13);
+            this.lblt8new.Size = new System.Drawing.Size(100, 13);
             this.lblt8new.TabIndex = 3;
             this.lblt8new.Text = "New PIN:";
             // 
             // txtt8new
             // 
-            this.txtt8new.Location = new System.Drawing.Point(74, 73);
+            this.txtt8new.Location = new System.Drawing.Point(118, 73);
             this.txtt8new.Name = "txtt8new";
             this.txtt8new.PasswordChar = '*';
-            this.txtt8new.Size = new System.Drawing.Size(90, 20);
+            this.txtt8new.Size = new System.Drawing.Size(100, 20);
             this.txtt8new.TabIndex = 4;
             this.txtt8new.Click += new System.EventHandler(this.txtt8new_Click);
             // 
@@ -5417,22 +5417,22 @@ namespace VelleTro
             this.lblt8confirm.AutoSize = true;
             this.lblt8confirm.Location = new System.Drawing.Point(10, 104);
             this.lblt8confirm.Name = "lblt8confirm";
-            this.lblt8confirm.Size = new System.Drawing.Size(84, 13);
+            this.lblt8confirm.Size = new System.Drawing.Size(100, 13);
             this.lblt8confirm.TabIndex = 5;
             this.lblt8confirm.Text = "Confirm PIN:";
             // 
             // txtt8confirm
             // 
-            this.txtt8confirm.Location = new System.Drawing.Point(102, 101);
+            this.txtt8confirm.Location = new System.Drawing.Point(118, 101);
             this.txtt8confirm.Name = "txtt8confirm";
             this.txtt8confirm.PasswordChar = '*';
-            this.txtt8confirm.Size = new System.Drawing.Size(90, 20);
+            this.txtt8confirm.Size = new System.Drawing.Size(100, 20);
             this.txtt8confirm.TabIndex = 6;
             this.txtt8confirm.Click += new System.EventHandler(this.txtt8confirm_Click);
             // 
             // btnt8gocode
             // 
-            this.btnt8gocode.Location = new System.Drawing.Point(200, 101);
+            this.btnt8gocode.Location = new System.Drawing.Point(10, 129);
             this.btnt8gocode.Name = "btnt8gocode";
             this.btnt8gocode.Size = new System.Drawing.Size(86, 23);
             this.btnt8gocode.TabIndex = 7;
@@ -5442,7 +5442,7 @@ namespace VelleTro
             // lblt8invalid
             // 
             this.lblt8invalid.AutoSize = true;
-            this.lblt8invalid.Location = new System.Drawing.Point(10, 135);
+            this.lblt8invalid.Location = new System.Drawing.Point(10, 163);
             this.lblt8invalid.Name = "lblt8invalid";
             this.lblt8invalid.Size = new System.Drawing.Size(168, 13);
             this.lblt8invalid.TabIndex = 8;
@@ -5452,7 +5452,7 @@ namespace VelleTro
             // lblt8nomatch
             // 
             this.lblt8nomatch.AutoSize = true;
-            this.lblt8nomatch.Location = new System.Drawing.Point(10, 156);
+            this.lblt8nomatch.Location = new System.Drawing.Point(10, 184);
             this.lblt8nomatch.Name = "lblt8nomatch";
             this.lblt8nomatch.Size = new System.Drawing.Size(175, 13);
             this.lblt8nomatch.TabIndex = 9;
@@ -5462,7 +5462,7 @@ namespace VelleTro
             // lblt8goal
             // 
             this.lblt8goal.AutoSize = true;
-            this.lblt8goal.Location = new System.Drawing.Point(10, 177);
+            this.lblt8goal.Location = new System.Drawing.Point(10, 205);
             this.lblt8goal.Name = "lblt8goal";
             this.lblt8goal.Size = new System.Drawing.Size(119, 13);
             this.lblt8goal.TabIndex = 10;
@@ -5484,7 +5484,7 @@ namespace VelleTro
             this.groupBox8.Controls.Add(this.lblt8goal);
             this.groupBox8.Location = new System.Drawing.Point(496, 87);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(250, 201);
+            this.groupBox8.Size = new System.Drawing.Size(260, 229);
             this.groupBox8.TabIndex = 10;
             this.groupBox8.Text = "Tab PIN";
             // 
@@ -5501,9 +5501,6 @@ namespace VelleTro
             // 
             this.comboBox28.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox28.FormattingEnabled = true;
-            this.comboBox28.Items.AddRange(new object[] {
-            "Button pictures",
-            "Tab pictures"});
             this.comboBox28.Location = new System.Drawing.Point(68, 574);
             this.comboBox28.Name = "comboBox28";
             this.comboBox28.Size = new System.Drawing.Size(150, 21);
@@ -7135,16 +7132,16 @@ namespace VelleTro
             this.label59.AutoSize = true;
             this.label59.Location = new System.Drawing.Point(10, 48);
             this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(84, 13);
+            this.label59.Size = new System.Drawing.Size(100, 13);
             this.label59.TabIndex = 1;
             this.label59.Text = "Current PIN:";
             // 
             // textBox50
             // 
-            this.textBox50.Location = new System.Drawing.Point(102, 45);
+            this.textBox50.Location = new System.Drawing.Point(118, 45);
             this.textBox50.Name = "textBox50";
             this.textBox50.PasswordChar = '*';
-            this.textBox50.Size = new System.Drawing.Size(90, 20);
+            this.textBox50.Size = new System.Drawing.Size(100, 20);
             this.textBox50.TabIndex = 2;
             this.textBox50.Click += new System.EventHandler(this.textBox50_Click);
             // 
@@ -7153,16 +7150,16 @@ namespace VelleTro
             this.label60.AutoSize = true;
             this.label60.Location = new System.Drawing.Point(10, 76);
             this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(56, 13);
+            this.label60.Size = new System.Drawing.Size(100, 13);
             this.label60.TabIndex = 3;
             this.label60.Text = "New PIN:";
             // 
             // textBox48
             // 
-            this.textBox48.Location = new System.Drawing.Point(74, 73);
+            this.textBox48.Location = new System.Drawing.Point(118, 73);
             this.textBox48.Name = "textBox48";
             this.textBox48.PasswordChar = '*';
-            this.textBox48.Size = new System.Drawing.Size(90, 20);
+            this.textBox48.Size = new System.Drawing.Size(100, 20);
             this.textBox48.TabIndex = 4;
             this.textBox48.Click += new System.EventHandler(this.textBox48_Click);
             // 
@@ -7171,21 +7168,21 @@ namespace VelleTro
             this.label61.AutoSize = true;
             this.label61.Location = new System.Drawing.Point(10, 104);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(84, 13);
+            this.label61.Size = new System.Drawing.Size(100, 13);
             this.label61.TabIndex = 5;
             this.label61.Text = "Confirm PIN:";
             // 
             // textBox49
             // 
-            this.textBox49.Location = new System.Drawing.Point(102, 101);
+            this.textBox49.Location = new System.Drawing.Point(118, 101);
             this.textBox49.Name = "textBox49";
             this.textBox49.PasswordChar = '*';
-            this.textBox49.Size = new System.Drawing.Size(90, 20);
+            this.textBox49.Size = new System.Drawing.Size(100, 20);
             this.textBox49.TabIndex = 6;
             // 
             // button70
             // 
-            this.button70.Location = new System.Drawing.Point(200, 101);
+            this.button70.Location = new System.Drawing.Point(10, 129);
             this.button70.Name = "button70";
             this.button70.Size = new System.Drawing.Size(86, 23);
             this.button70.TabIndex = 7;
@@ -7195,7 +7192,7 @@ namespace VelleTro
             // label92
             // 
             this.label92.AutoSize = true;
-            this.label92.Location = new System.Drawing.Point(10, 135);
+            this.label92.Location = new System.Drawing.Point(10, 163);
             this.label92.Name = "label92";
             this.label92.Size = new System.Drawing.Size(168, 13);
             this.label92.TabIndex = 8;
@@ -7205,7 +7202,7 @@ namespace VelleTro
             // label93
             // 
             this.label93.AutoSize = true;
-            this.label93.Location = new System.Drawing.Point(10, 156);
+            this.label93.Location = new System.Drawing.Point(10, 184);
             this.label93.Name = "label93";
             this.label93.Size = new System.Drawing.Size(175, 13);
             this.label93.TabIndex = 9;
@@ -7215,7 +7212,7 @@ namespace VelleTro
             // label94
             // 
             this.label94.AutoSize = true;
-            this.label94.Location = new System.Drawing.Point(10, 177);
+            this.label94.Location = new System.Drawing.Point(10, 205);
             this.label94.Name = "label94";
             this.label94.Size = new System.Drawing.Size(119, 13);
             this.label94.TabIndex = 10;
@@ -7237,7 +7234,7 @@ namespace VelleTro
             this.groupBox9.Controls.Add(this.label94);
             this.groupBox9.Location = new System.Drawing.Point(6, 6);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(250, 201);
+            this.groupBox9.Size = new System.Drawing.Size(250, 229);
             this.groupBox9.TabIndex = 0;
             this.groupBox9.Text = "Configuration PIN";
             // 
@@ -7256,16 +7253,16 @@ namespace VelleTro
             this.lblQESCurrent.AutoSize = true;
             this.lblQESCurrent.Location = new System.Drawing.Point(10, 48);
             this.lblQESCurrent.Name = "lblQESCurrent";
-            this.lblQESCurrent.Size = new System.Drawing.Size(84, 13);
+            this.lblQESCurrent.Size = new System.Drawing.Size(100, 13);
             this.lblQESCurrent.TabIndex = 1;
             this.lblQESCurrent.Text = "Current PIN:";
             // 
             // txtQESCurrent
             // 
-            this.txtQESCurrent.Location = new System.Drawing.Point(102, 45);
+            this.txtQESCurrent.Location = new System.Drawing.Point(118, 45);
             this.txtQESCurrent.Name = "txtQESCurrent";
             this.txtQESCurrent.PasswordChar = '*';
-            this.txtQESCurrent.Size = new System.Drawing.Size(90, 20);
+            this.txtQESCurrent.Size = new System.Drawing.Size(100, 20);
             this.txtQESCurrent.TabIndex = 2;
             this.txtQESCurrent.Click += new System.EventHandler(this.txtQESCurrent_Click);
             // 
@@ -7274,16 +7271,16 @@ namespace VelleTro
             this.lblQESNew.AutoSize = true;
             this.lblQESNew.Location = new System.Drawing.Point(10, 76);
             this.lblQESNew.Name = "lblQESNew";
-            this.lblQESNew.Size = new System.Drawing.Size(56, 13);
+            this.lblQESNew.Size = new System.Drawing.Size(100, 13);
             this.lblQESNew.TabIndex = 3;
             this.lblQESNew.Text = "New PIN:";
             // 
             // txtQESNew
             // 
-            this.txtQESNew.Location = new System.Drawing.Point(74, 73);
+            this.txtQESNew.Location = new System.Drawing.Point(118, 73);
             this.txtQESNew.Name = "txtQESNew";
             this.txtQESNew.PasswordChar = '*';
-            this.txtQESNew.Size = new System.Drawing.Size(90, 20);
+            this.txtQESNew.Size = new System.Drawing.Size(100, 20);
             this.txtQESNew.TabIndex = 4;
             this.txtQESNew.Click += new System.EventHandler(this.txtQESNew_Click);
             // 
@@ -7292,21 +7289,21 @@ namespace VelleTro
             this.lblQESConfirm.AutoSize = true;
             this.lblQESConfirm.Location = new System.Drawing.Point(10, 104);
             this.lblQESConfirm.Name = "lblQESConfirm";
-            this.lblQESConfirm.Size = new System.Drawing.Size(84, 13);
+            this.lblQESConfirm.Size = new System.Drawing.Size(100, 13);
             this.lblQESConfirm.TabIndex = 5;
             this.lblQESConfirm.Text = "Confirm PIN:";
             // 
             // txtQESConfirm
             // 
-            this.txtQESConfirm.Location = new System.Drawing.Point(102, 101);
+            this.txtQESConfirm.Location = new System.Drawing.Point(118, 101);
             this.txtQESConfirm.Name = "txtQESConfirm";
             this.txtQESConfirm.PasswordChar = '*';
-            this.txtQESConfirm.Size = new System.Drawing.Size(90, 20);
+            this.txtQESConfirm.Size = new System.Drawing.Size(100, 20);
             this.txtQESConfirm.TabIndex = 6;
             // 
             // btnQESGo
             // 
-            this.btnQESGo.Location = new System.Drawing.Point(200, 101);
+            this.btnQESGo.Location = new System.Drawing.Point(10, 129);
             this.btnQESGo.Name = "btnQESGo";
             this.btnQESGo.Size = new System.Drawing.Size(86, 23);
             this.btnQESGo.TabIndex = 7;
@@ -7316,7 +7313,7 @@ namespace VelleTro
             // lblQESInvalid
             // 
             this.lblQESInvalid.AutoSize = true;
-            this.lblQESInvalid.Location = new System.Drawing.Point(10, 135);
+            this.lblQESInvalid.Location = new System.Drawing.Point(10, 163);
             this.lblQESInvalid.Name = "lblQESInvalid";
             this.lblQESInvalid.Size = new System.Drawing.Size(168, 13);
             this.lblQESInvalid.TabIndex = 8;
@@ -7326,7 +7323,7 @@ namespace VelleTro
             // lblQESNoMatch
             // 
             this.lblQESNoMatch.AutoSize = true;
-            this.lblQESNoMatch.Location = new System.Drawing.Point(10, 156);
+            this.lblQESNoMatch.Location = new System.Drawing.Point(10, 184);
             this.lblQESNoMatch.Name = "lblQESNoMatch";
             this.lblQESNoMatch.Size = new System.Drawing.Size(175, 13);
             this.lblQESNoMatch.TabIndex = 9;
@@ -7336,7 +7333,7 @@ namespace VelleTro
             // lblQESSuccess
             // 
             this.lblQESSuccess.AutoSize = true;
-            this.lblQESSuccess.Location = new System.Drawing.Point(10, 177);
+            this.lblQESSuccess.Location = new System.Drawing.Point(10, 205);
             this.lblQESSuccess.Name = "lblQESSuccess";
             this.lblQESSuccess.Size = new System.Drawing.Size(119, 13);
             this.lblQESSuccess.TabIndex = 10;
@@ -7358,7 +7355,7 @@ namespace VelleTro
             this.groupBox10.Controls.Add(this.lblQESSuccess);
             this.groupBox10.Location = new System.Drawing.Point(266, 6);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(250, 201);
+            this.groupBox10.Size = new System.Drawing.Size(250, 229);
             this.groupBox10.TabIndex = 1;
             this.groupBox10.Text = "Quick edit PIN";
             // 
@@ -7377,16 +7374,16 @@ namespace VelleTro
             this.lblSSCurrent.AutoSize = true;
             this.lblSSCurrent.Location = new System.Drawing.Point(10, 48);
             this.lblSSCurrent.Name = "lblSSCurrent";
-            this.lblSSCurrent.Size = new System.Drawing.Size(84, 13);
+            this.lblSSCurrent.Size = new System.Drawing.Size(100, 13);
             this.lblSSCurrent.TabIndex = 1;
             this.lblSSCurrent.Text = "Current PIN:";
             // 
             // txtSSCurrent
             // 
-            this.txtSSCurrent.Location = new System.Drawing.Point(102, 45);
+            this.txtSSCurrent.Location = new System.Drawing.Point(118, 45);
             this.txtSSCurrent.Name = "txtSSCurrent";
             this.txtSSCurrent.PasswordChar = '*';
-            this.txtSSCurrent.Size = new System.Drawing.Size(90, 20);
+            this.txtSSCurrent.Size = new System.Drawing.Size(100, 20);
             this.txtSSCurrent.TabIndex = 2;
             this.txtSSCurrent.Click += new System.EventHandler(this.txtSSCurrent_Click);
             // 
@@ -7395,16 +7392,16 @@ namespace VelleTro
             this.lblSSNew.AutoSize = true;
             this.lblSSNew.Location = new System.Drawing.Point(10, 76);
             this.lblSSNew.Name = "lblSSNew";
-            this.lblSSNew.Size = new System.Drawing.Size(56, 13);
+            this.lblSSNew.Size = new System.Drawing.Size(100, 13);
             this.lblSSNew.TabIndex = 3;
             this.lblSSNew.Text = "New PIN:";
             // 
             // txtSSNew
             // 
-            this.txtSSNew.Location = new System.Drawing.Point(74, 73);
+            this.txtSSNew.Location = new System.Drawing.Point(118, 73);
             this.txtSSNew.Name = "txtSSNew";
             this.txtSSNew.PasswordChar = '*';
-            this.txtSSNew.Size = new System.Drawing.Size(90, 20);
+            this.txtSSNew.Size = new System.Drawing.Size(100, 20);
             this.txtSSNew.TabIndex = 4;
             this.txtSSNew.Click += new System.EventHandler(this.txtSSNew_Click);
             // 
@@ -7413,21 +7410,21 @@ namespace VelleTro
             this.lblSSConfirm.AutoSize = true;
             this.lblSSConfirm.Location = new System.Drawing.Point(10, 104);
             this.lblSSConfirm.Name = "lblSSConfirm";
-            this.lblSSConfirm.Size = new System.Drawing.Size(84, 13);
+            this.lblSSConfirm.Size = new System.Drawing.Size(100, 13);
             this.lblSSConfirm.TabIndex = 5;
             this.lblSSConfirm.Text = "Confirm PIN:";
             // 
             // txtSSConfirm
             // 
-            this.txtSSConfirm.Location = new System.Drawing.Point(102, 101);
+            this.txtSSConfirm.Location = new System.Drawing.Point(118, 101);
             this.txtSSConfirm.Name = "txtSSConfirm";
             this.txtSSConfirm.PasswordChar = '*';
-            this.txtSSConfirm.Size = new System.Drawing.Size(90, 20);
+            this.txtSSConfirm.Size = new System.Drawing.Size(100, 20);
             this.txtSSConfirm.TabIndex = 6;
             // 
             // btnSSGoCode
             // 
-            this.btnSSGoCode.Location = new System.Drawing.Point(200, 101);
+            this.btnSSGoCode.Location = new System.Drawing.Point(10, 129);
             this.btnSSGoCode.Name = "btnSSGoCode";
             this.btnSSGoCode.Size = new System.Drawing.Size(86, 23);
             this.btnSSGoCode.TabIndex = 7;
@@ -7437,7 +7434,7 @@ namespace VelleTro
             // lblSSBadCode
             // 
             this.lblSSBadCode.AutoSize = true;
-            this.lblSSBadCode.Location = new System.Drawing.Point(10, 135);
+            this.lblSSBadCode.Location = new System.Drawing.Point(10, 163);
             this.lblSSBadCode.Name = "lblSSBadCode";
             this.lblSSBadCode.Size = new System.Drawing.Size(168, 13);
             this.lblSSBadCode.TabIndex = 8;
@@ -7447,7 +7444,7 @@ namespace VelleTro
             // lblSSNoMatch
             // 
             this.lblSSNoMatch.AutoSize = true;
-            this.lblSSNoMatch.Location = new System.Drawing.Point(10, 156);
+            this.lblSSNoMatch.Location = new System.Drawing.Point(10, 184);
             this.lblSSNoMatch.Name = "lblSSNoMatch";
             this.lblSSNoMatch.Size = new System.Drawing.Size(175, 13);
             this.lblSSNoMatch.TabIndex = 9;
@@ -7457,7 +7454,7 @@ namespace VelleTro
             // lblSSPinGood
             // 
             this.lblSSPinGood.AutoSize = true;
-            this.lblSSPinGood.Location = new System.Drawing.Point(10, 177);
+            this.lblSSPinGood.Location = new System.Drawing.Point(10, 205);
             this.lblSSPinGood.Name = "lblSSPinGood";
             this.lblSSPinGood.Size = new System.Drawing.Size(119, 13);
             this.lblSSPinGood.TabIndex = 10;
@@ -7479,7 +7476,7 @@ namespace VelleTro
             this.groupBox11.Controls.Add(this.lblSSPinGood);
             this.groupBox11.Location = new System.Drawing.Point(526, 6);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(250, 201);
+            this.groupBox11.Size = new System.Drawing.Size(250, 229);
             this.groupBox11.TabIndex = 2;
             this.groupBox11.Text = "Log off PIN";
             // 
@@ -7498,16 +7495,16 @@ namespace VelleTro
             this.lblTDPCurrent.AutoSize = true;
             this.lblTDPCurrent.Location = new System.Drawing.Point(10, 48);
             this.lblTDPCurrent.Name = "lblTDPCurrent";
-            this.lblTDPCurrent.Size = new System.Drawing.Size(84, 13);
+            this.lblTDPCurrent.Size = new System.Drawing.Size(100, 13);
             this.lblTDPCurrent.TabIndex = 1;
             this.lblTDPCurrent.Text = "Current PIN:";
             // 
             // txtTDPCurrent
             // 
-            this.txtTDPCurrent.Location = new System.Drawing.Point(102, 45);
+            this.txtTDPCurrent.Location = new System.Drawing.Point(118, 45);
             this.txtTDPCurrent.Name = "txtTDPCurrent";
             this.txtTDPCurrent.PasswordChar = '*';
-            this.txtTDPCurrent.Size = new System.Drawing.Size(90, 20);
+            this.txtTDPCurrent.Size = new System.Drawing.Size(100, 20);
             this.txtTDPCurrent.TabIndex = 2;
             this.txtTDPCurrent.Click += new System.EventHandler(this.txtTDPCurrent_Click);
             // 
@@ -7516,16 +7513,16 @@ namespace VelleTro
             this.lblTDPNew.AutoSize = true;
             this.lblTDPNew.Location = new System.Drawing.Point(10, 76);
             this.lblTDPNew.Name = "lblTDPNew";
-            this.lblTDPNew.Size = new System.Drawing.Size(56, 13);
+            this.lblTDPNew.Size = new System.Drawing.Size(100, 13);
             this.lblTDPNew.TabIndex = 3;
             this.lblTDPNew.Text = "New PIN:";
             // 
             // txtTDPNew
             // 
-            this.txtTDPNew.Location = new System.Drawing.Point(74, 73);
+            this.txtTDPNew.Location = new System.Drawing.Point(118, 73);
             this.txtTDPNew.Name = "txtTDPNew";
             this.txtTDPNew.PasswordChar = '*';
-            this.txtTDPNew.Size = new System.Drawing.Size(90, 20);
+            this.txtTDPNew.Size = new System.Drawing.Size(100, 20);
             this.txtTDPNew.TabIndex = 4;
             this.txtTDPNew.Click += new System.EventHandler(this.txtTDPNew_Click);
             // 
@@ -7534,21 +7531,21 @@ namespace VelleTro
             this.lblTDPConfirm.AutoSize = true;
             this.lblTDPConfirm.Location = new System.Drawing.Point(10, 104);
             this.lblTDPConfirm.Name = "lblTDPConfirm";
-            this.lblTDPConfirm.Size = new System.Drawing.Size(84, 13);
+            this.lblTDPConfirm.Size = new System.Drawing.Size(100, 13);
             this.lblTDPConfirm.TabIndex = 5;
             this.lblTDPConfirm.Text = "Confirm PIN:";
             // 
             // txtTDPConfirm
             // 
-            this.txtTDPConfirm.Location = new System.Drawing.Point(102, 101);
+            this.txtTDPConfirm.Location = new System.Drawing.Point(118, 101);
             this.txtTDPConfirm.Name = "txtTDPConfirm";
             this.txtTDPConfirm.PasswordChar = '*';
-            this.txtTDPConfirm.Size = new System.Drawing.Size(90, 20);
+            this.txtTDPConfirm.Size = new System.Drawing.Size(100, 20);
             this.txtTDPConfirm.TabIndex = 6;
             // 
             // btnTDPGo
             // 
-            this.btnTDPGo.Location = new System.Drawing.Point(200, 101);
+            this.btnTDPGo.Location = new System.Drawing.Point(10, 129);
             this.btnTDPGo.Name = "btnTDPGo";
             this.btnTDPGo.Size = new System.Drawing.Size(86, 23);
             this.btnTDPGo.TabIndex = 7;
@@ -7558,7 +7555,7 @@ namespace VelleTro
             // lblTDPInvalid
             // 
             this.lblTDPInvalid.AutoSize = true;
-            this.lblTDPInvalid.Location = new System.Drawing.Point(10, 135);
+            this.lblTDPInvalid.Location = new System.Drawing.Point(10, 163);
             this.lblTDPInvalid.Name = "lblTDPInvalid";
             this.lblTDPInvalid.Size = new System.Drawing.Size(168, 13);
             this.lblTDPInvalid.TabIndex = 8;
@@ -7568,7 +7565,7 @@ namespace VelleTro
             // lblTDPNoMatch
             // 
             this.lblTDPNoMatch.AutoSize = true;
-            this.lblTDPNoMatch.Location = new System.Drawing.Point(10, 156);
+            this.lblTDPNoMatch.Location = new System.Drawing.Point(10, 184);
             this.lblTDPNoMatch.Name = "lblTDPNoMatch";
             this.lblTDPNoMatch.Size = new System.Drawing.Size(175, 13);
             this.lblTDPNoMatch.TabIndex = 9;
@@ -7578,7 +7575,7 @@ namespace VelleTro
             // lblTDPSuccess
             // 
             this.lblTDPSuccess.AutoSize = true;
-            this.lblTDPSuccess.Location = new System.Drawing.Point(10, 177);
+            this.lblTDPSuccess.Location = new System.Drawing.Point(10, 205);
             this.lblTDPSuccess.Name = "lblTDPSuccess";
             this.lblTDPSuccess.Size = new System.Drawing.Size(119, 13);
             this.lblTDPSuccess.TabIndex = 10;
@@ -7598,9 +7595,9 @@ namespace VelleTro
             this.gbTDPSecurity.Controls.Add(this.lblTDPInvalid);
             this.gbTDPSecurity.Controls.Add(this.lblTDPNoMatch);
             this.gbTDPSecurity.Controls.Add(this.lblTDPSuccess);
-            this.gbTDPSecurity.Location = new System.Drawing.Point(6, 215);
+            this.gbTDPSecurity.Location = new System.Drawing.Point(6, 243);
             this.gbTDPSecurity.Name = "gbTDPSecurity";
-            this.gbTDPSecurity.Size = new System.Drawing.Size(250, 201);
+            this.gbTDPSecurity.Size = new System.Drawing.Size(250, 229);
             this.gbTDPSecurity.TabIndex = 3;
             this.gbTDPSecurity.Text = "Toolbar PIN";
             // 
