@@ -587,6 +587,7 @@ namespace VelleTro
             this.checkBox13 = new System.Windows.Forms.CheckBox();
             this.checkBox11 = new System.Windows.Forms.CheckBox();
             this.checkBox7 = new System.Windows.Forms.CheckBox();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
             this.cbShutdown = new System.Windows.Forms.CheckBox();
             this.txtShutdown = new System.Windows.Forms.TextBox();
             this.button61 = new System.Windows.Forms.Button();
@@ -594,6 +595,9 @@ namespace VelleTro
             this.cbFShut = new System.Windows.Forms.ComboBox();
             this.label138 = new System.Windows.Forms.Label();
             this.cbShApp = new System.Windows.Forms.CheckBox();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.tabControl10 = new System.Windows.Forms.TabControl();
+            this.tabtab = new System.Windows.Forms.TabPage();
             this.checkBox4 = new System.Windows.Forms.CheckBox();
             this.comboBox27 = new System.Windows.Forms.ComboBox();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
@@ -602,6 +606,7 @@ namespace VelleTro
             this.radioButton4 = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
             this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
             this.tabPage26 = new System.Windows.Forms.TabPage();
             this.checkBox6 = new System.Windows.Forms.CheckBox();
             this.label59 = new System.Windows.Forms.Label();
@@ -651,7 +656,7 @@ namespace VelleTro
             this.lblTDPNoMatch = new System.Windows.Forms.Label();
             this.lblTDPSuccess = new System.Windows.Forms.Label();
             this.gbTDPSecurity = new System.Windows.Forms.GroupBox();
-            this.tabtab = new System.Windows.Forms.TabPage();
+            this.tabPage27 = new System.Windows.Forms.TabPage();
             this.button33 = new System.Windows.Forms.Button();
             this.button32 = new System.Windows.Forms.Button();
             this.button11 = new System.Windows.Forms.Button();
@@ -769,12 +774,17 @@ namespace VelleTro
             this.tabPage23.SuspendLayout();
             this.tabPage24.SuspendLayout();
             this.tabPage25.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.tabControl10.SuspendLayout();
+            this.tabtab.SuspendLayout();
+            this.groupBox14.SuspendLayout();
             this.tabPage26.SuspendLayout();
             this.groupBox9.SuspendLayout();
             this.groupBox10.SuspendLayout();
             this.groupBox11.SuspendLayout();
             this.gbTDPSecurity.SuspendLayout();
-            this.tabtab.SuspendLayout();
+            this.tabPage27.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl5
@@ -789,7 +799,7 @@ namespace VelleTro
             this.tabControl5.Controls.Add(this.tabPage24);
             this.tabControl5.Controls.Add(this.tabPage25);
             this.tabControl5.Controls.Add(this.tabPage26);
-            this.tabControl5.Controls.Add(this.tabtab);
+            this.tabControl5.Controls.Add(this.tabPage27);
             this.tabControl5.Location = new System.Drawing.Point(8, 8);
             this.tabControl5.Name = "tabControl5";
             this.tabControl5.Size = new System.Drawing.Size(984, 640);
@@ -6799,30 +6809,10 @@ namespace VelleTro
             // 
             // tabPage25
             // 
-            this.tabPage25.Controls.Add(this.cbShowLogoff);
-            this.tabPage25.Controls.Add(this.cbLogOffAnime);
-            this.tabPage25.Controls.Add(this.radioOneClick);
-            this.tabPage25.Controls.Add(this.cbOneClick);
-            this.tabPage25.Controls.Add(this.radioSS);
-            this.tabPage25.Controls.Add(this.checkBox1);
-            this.tabPage25.Controls.Add(this.checkBox13);
-            this.tabPage25.Controls.Add(this.checkBox11);
-            this.tabPage25.Controls.Add(this.checkBox7);
-            this.tabPage25.Controls.Add(this.cbShutdown);
-            this.tabPage25.Controls.Add(this.txtShutdown);
-            this.tabPage25.Controls.Add(this.button61);
-            this.tabPage25.Controls.Add(this.cbForce);
-            this.tabPage25.Controls.Add(this.cbFShut);
-            this.tabPage25.Controls.Add(this.label138);
-            this.tabPage25.Controls.Add(this.cbShApp);
-            this.tabPage25.Controls.Add(this.checkBox4);
-            this.tabPage25.Controls.Add(this.comboBox27);
-            this.tabPage25.Controls.Add(this.checkBox2);
-            this.tabPage25.Controls.Add(this.comboBox26);
-            this.tabPage25.Controls.Add(this.radioButton3);
-            this.tabPage25.Controls.Add(this.radioButton4);
-            this.tabPage25.Controls.Add(this.radioButton1);
-            this.tabPage25.Controls.Add(this.radioButton2);
+            this.tabPage25.Controls.Add(this.groupBox12);
+            this.tabPage25.Controls.Add(this.groupBox13);
+            this.tabPage25.Controls.Add(this.tabControl10);
+            this.tabPage25.Controls.Add(this.groupBox14);
             this.tabPage25.Location = new System.Drawing.Point(4, 22);
             this.tabPage25.Name = "tabPage25";
             this.tabPage25.Size = new System.Drawing.Size(100, 100);
@@ -6834,7 +6824,7 @@ namespace VelleTro
             // cbShowLogoff
             // 
             this.cbShowLogoff.AutoSize = true;
-            this.cbShowLogoff.Location = new System.Drawing.Point(6, 9);
+            this.cbShowLogoff.Location = new System.Drawing.Point(10, 23);
             this.cbShowLogoff.Name = "cbShowLogoff";
             this.cbShowLogoff.Size = new System.Drawing.Size(185, 17);
             this.cbShowLogoff.TabIndex = 0;
@@ -6844,7 +6834,7 @@ namespace VelleTro
             // cbLogOffAnime
             // 
             this.cbLogOffAnime.AutoSize = true;
-            this.cbLogOffAnime.Location = new System.Drawing.Point(199, 9);
+            this.cbLogOffAnime.Location = new System.Drawing.Point(203, 23);
             this.cbLogOffAnime.Name = "cbLogOffAnime";
             this.cbLogOffAnime.Size = new System.Drawing.Size(206, 17);
             this.cbLogOffAnime.TabIndex = 1;
@@ -6853,7 +6843,7 @@ namespace VelleTro
             // radioOneClick
             // 
             this.radioOneClick.AutoSize = true;
-            this.radioOneClick.Location = new System.Drawing.Point(6, 34);
+            this.radioOneClick.Location = new System.Drawing.Point(10, 48);
             this.radioOneClick.Name = "radioOneClick";
             this.radioOneClick.Size = new System.Drawing.Size(94, 17);
             this.radioOneClick.TabIndex = 2;
@@ -6872,7 +6862,7 @@ namespace VelleTro
             "Restart",
             "Shutdown",
             "Exit to Windows"});
-            this.cbOneClick.Location = new System.Drawing.Point(108, 31);
+            this.cbOneClick.Location = new System.Drawing.Point(112, 45);
             this.cbOneClick.Name = "cbOneClick";
             this.cbOneClick.Size = new System.Drawing.Size(150, 21);
             this.cbOneClick.TabIndex = 3;
@@ -6880,7 +6870,7 @@ namespace VelleTro
             // radioSS
             // 
             this.radioSS.AutoSize = true;
-            this.radioSS.Location = new System.Drawing.Point(266, 34);
+            this.radioSS.Location = new System.Drawing.Point(270, 48);
             this.radioSS.Name = "radioSS";
             this.radioSS.Size = new System.Drawing.Size(164, 17);
             this.radioSS.TabIndex = 4;
@@ -6889,7 +6879,7 @@ namespace VelleTro
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(6, 63);
+            this.checkBox1.Location = new System.Drawing.Point(10, 77);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(164, 17);
             this.checkBox1.TabIndex = 5;
@@ -6898,7 +6888,7 @@ namespace VelleTro
             // checkBox13
             // 
             this.checkBox13.AutoSize = true;
-            this.checkBox13.Location = new System.Drawing.Point(178, 63);
+            this.checkBox13.Location = new System.Drawing.Point(182, 77);
             this.checkBox13.Name = "checkBox13";
             this.checkBox13.Size = new System.Drawing.Size(164, 17);
             this.checkBox13.TabIndex = 6;
@@ -6907,7 +6897,7 @@ namespace VelleTro
             // checkBox11
             // 
             this.checkBox11.AutoSize = true;
-            this.checkBox11.Location = new System.Drawing.Point(350, 63);
+            this.checkBox11.Location = new System.Drawing.Point(354, 77);
             this.checkBox11.Name = "checkBox11";
             this.checkBox11.Size = new System.Drawing.Size(164, 17);
             this.checkBox11.TabIndex = 7;
@@ -6916,45 +6906,62 @@ namespace VelleTro
             // checkBox7
             // 
             this.checkBox7.AutoSize = true;
-            this.checkBox7.Location = new System.Drawing.Point(522, 63);
+            this.checkBox7.Location = new System.Drawing.Point(526, 77);
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.Size = new System.Drawing.Size(164, 17);
             this.checkBox7.TabIndex = 8;
             this.checkBox7.Text = "Exit screen button 6";
             // 
+            // groupBox12
+            // 
+            this.groupBox12.Controls.Add(this.cbShowLogoff);
+            this.groupBox12.Controls.Add(this.cbLogOffAnime);
+            this.groupBox12.Controls.Add(this.radioOneClick);
+            this.groupBox12.Controls.Add(this.cbOneClick);
+            this.groupBox12.Controls.Add(this.radioSS);
+            this.groupBox12.Controls.Add(this.checkBox1);
+            this.groupBox12.Controls.Add(this.checkBox13);
+            this.groupBox12.Controls.Add(this.checkBox11);
+            this.groupBox12.Controls.Add(this.checkBox7);
+            this.groupBox12.Location = new System.Drawing.Point(6, 6);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Size = new System.Drawing.Size(900, 105);
+            this.groupBox12.TabIndex = 0;
+            this.groupBox12.Text = "Log off";
+            // 
             // cbShutdown
             // 
             this.cbShutdown.AutoSize = true;
-            this.cbShutdown.Location = new System.Drawing.Point(6, 88);
+            this.cbShutdown.Location = new System.Drawing.Point(10, 23);
             this.cbShutdown.Name = "cbShutdown";
             this.cbShutdown.Size = new System.Drawing.Size(199, 17);
-            this.cbShutdown.TabIndex = 9;
+            this.cbShutdown.TabIndex = 0;
             this.cbShutdown.Text = "Run a program at shutdown";
             this.cbShutdown.CheckedChanged += new System.EventHandler(this.cbShutdown_CheckedChanged);
             // 
             // txtShutdown
             // 
-            this.txtShutdown.Location = new System.Drawing.Point(213, 85);
+            this.txtShutdown.Location = new System.Drawing.Point(217, 20);
             this.txtShutdown.Name = "txtShutdown";
             this.txtShutdown.Size = new System.Drawing.Size(350, 20);
-            this.txtShutdown.TabIndex = 10;
+            this.txtShutdown.TabIndex = 1;
             // 
             // button61
             // 
-            this.button61.Location = new System.Drawing.Point(571, 85);
+            this.button61.Location = new System.Drawing.Point(575, 20);
             this.button61.Name = "button61";
             this.button61.Size = new System.Drawing.Size(79, 23);
-            this.button61.TabIndex = 11;
+            this.button61.TabIndex = 2;
             this.button61.Text = "Browse...";
             this.button61.Click += new System.EventHandler(this.button61_Click);
             // 
             // cbForce
             // 
             this.cbForce.AutoSize = true;
-            this.cbForce.Location = new System.Drawing.Point(6, 119);
+            this.cbForce.Location = new System.Drawing.Point(10, 54);
             this.cbForce.Name = "cbForce";
             this.cbForce.Size = new System.Drawing.Size(192, 17);
-            this.cbForce.TabIndex = 12;
+            this.cbForce.TabIndex = 3;
             this.cbForce.Text = "Force the shutdown after";
             this.cbForce.CheckedChanged += new System.EventHandler(this.cbForce_CheckedChanged);
             // 
@@ -6969,36 +6976,71 @@ namespace VelleTro
             "20",
             "30",
             "60"});
-            this.cbFShut.Location = new System.Drawing.Point(206, 116);
+            this.cbFShut.Location = new System.Drawing.Point(210, 51);
             this.cbFShut.Name = "cbFShut";
             this.cbFShut.Size = new System.Drawing.Size(60, 21);
-            this.cbFShut.TabIndex = 13;
+            this.cbFShut.TabIndex = 4;
             // 
             // label138
             // 
             this.label138.AutoSize = true;
-            this.label138.Location = new System.Drawing.Point(274, 119);
+            this.label138.Location = new System.Drawing.Point(278, 54);
             this.label138.Name = "label138";
             this.label138.Size = new System.Drawing.Size(49, 13);
-            this.label138.TabIndex = 14;
+            this.label138.TabIndex = 5;
             this.label138.Text = "seconds";
             // 
             // cbShApp
             // 
             this.cbShApp.AutoSize = true;
-            this.cbShApp.Location = new System.Drawing.Point(329, 119);
+            this.cbShApp.Location = new System.Drawing.Point(333, 54);
             this.cbShApp.Name = "cbShApp";
             this.cbShApp.Size = new System.Drawing.Size(199, 17);
-            this.cbShApp.TabIndex = 15;
+            this.cbShApp.TabIndex = 6;
             this.cbShApp.Text = "Show the shutdown program";
+            // 
+            // groupBox13
+            // 
+            this.groupBox13.Controls.Add(this.cbShutdown);
+            this.groupBox13.Controls.Add(this.txtShutdown);
+            this.groupBox13.Controls.Add(this.button61);
+            this.groupBox13.Controls.Add(this.cbForce);
+            this.groupBox13.Controls.Add(this.cbFShut);
+            this.groupBox13.Controls.Add(this.label138);
+            this.groupBox13.Controls.Add(this.cbShApp);
+            this.groupBox13.Location = new System.Drawing.Point(6, 119);
+            this.groupBox13.Name = "groupBox13";
+            this.groupBox13.Size = new System.Drawing.Size(900, 88);
+            this.groupBox13.TabIndex = 1;
+            this.groupBox13.Text = "Shutdown";
+            // 
+            // tabControl10
+            // 
+            this.tabControl10.Controls.Add(this.tabtab);
+            this.tabControl10.Location = new System.Drawing.Point(6, 215);
+            this.tabControl10.Name = "tabControl10";
+            this.tabControl10.Size = new System.Drawing.Size(400, 70);
+            this.tabControl10.TabIndex = 2;
+            // 
+            // tabtab
+            // 
+            this.tabtab.Controls.Add(this.checkBox4);
+            this.tabtab.Controls.Add(this.comboBox27);
+            this.tabtab.Location = new System.Drawing.Point(4, 22);
+            this.tabtab.Name = "tabtab";
+            this.tabtab.Size = new System.Drawing.Size(100, 100);
+            this.tabtab.Padding = new System.Windows.Forms.Padding(3);
+            this.tabtab.TabIndex = 0;
+            this.tabtab.Text = "Scheduled reboot";
+            this.tabtab.UseVisualStyleBackColor = true;
             // 
             // checkBox4
             // 
             this.checkBox4.AutoSize = true;
-            this.checkBox4.Location = new System.Drawing.Point(6, 150);
+            this.checkBox4.Location = new System.Drawing.Point(6, 9);
             this.checkBox4.Name = "checkBox4";
             this.checkBox4.Size = new System.Drawing.Size(157, 17);
-            this.checkBox4.TabIndex = 16;
+            this.checkBox4.TabIndex = 0;
             this.checkBox4.Text = "Scheduled reboot at";
             this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
             // 
@@ -7031,18 +7073,18 @@ namespace VelleTro
             "21:00",
             "22:00",
             "23:00"});
-            this.comboBox27.Location = new System.Drawing.Point(171, 147);
+            this.comboBox27.Location = new System.Drawing.Point(171, 6);
             this.comboBox27.Name = "comboBox27";
             this.comboBox27.Size = new System.Drawing.Size(80, 21);
-            this.comboBox27.TabIndex = 17;
+            this.comboBox27.TabIndex = 1;
             // 
             // checkBox2
             // 
             this.checkBox2.AutoSize = true;
-            this.checkBox2.Location = new System.Drawing.Point(6, 179);
+            this.checkBox2.Location = new System.Drawing.Point(10, 23);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(213, 17);
-            this.checkBox2.TabIndex = 18;
+            this.checkBox2.TabIndex = 0;
             this.checkBox2.Text = "When inactive for (minutes)";
             this.checkBox2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
             // 
@@ -7060,48 +7102,62 @@ namespace VelleTro
             "60",
             "90",
             "120"});
-            this.comboBox26.Location = new System.Drawing.Point(227, 176);
+            this.comboBox26.Location = new System.Drawing.Point(231, 20);
             this.comboBox26.Name = "comboBox26";
             this.comboBox26.Size = new System.Drawing.Size(60, 21);
-            this.comboBox26.TabIndex = 19;
+            this.comboBox26.TabIndex = 1;
             // 
             // radioButton3
             // 
             this.radioButton3.AutoSize = true;
-            this.radioButton3.Location = new System.Drawing.Point(295, 179);
+            this.radioButton3.Location = new System.Drawing.Point(299, 23);
             this.radioButton3.Name = "radioButton3";
             this.radioButton3.Size = new System.Drawing.Size(66, 17);
-            this.radioButton3.TabIndex = 20;
+            this.radioButton3.TabIndex = 2;
             this.radioButton3.Text = "Reboot";
             // 
             // radioButton4
             // 
             this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new System.Drawing.Point(369, 179);
+            this.radioButton4.Location = new System.Drawing.Point(373, 23);
             this.radioButton4.Name = "radioButton4";
             this.radioButton4.Size = new System.Drawing.Size(87, 17);
-            this.radioButton4.TabIndex = 21;
+            this.radioButton4.TabIndex = 3;
             this.radioButton4.Text = "Shut down";
             // 
             // radioButton1
             // 
             this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(464, 179);
+            this.radioButton1.Location = new System.Drawing.Point(468, 23);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Size = new System.Drawing.Size(73, 17);
-            this.radioButton1.TabIndex = 22;
+            this.radioButton1.TabIndex = 4;
             this.radioButton1.Text = "Log off";
             this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
             // 
             // radioButton2
             // 
             this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(545, 179);
+            this.radioButton2.Location = new System.Drawing.Point(549, 23);
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.Size = new System.Drawing.Size(59, 17);
-            this.radioButton2.TabIndex = 23;
+            this.radioButton2.TabIndex = 5;
             this.radioButton2.Text = "Sleep";
             this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            // 
+            // groupBox14
+            // 
+            this.groupBox14.Controls.Add(this.checkBox2);
+            this.groupBox14.Controls.Add(this.comboBox26);
+            this.groupBox14.Controls.Add(this.radioButton3);
+            this.groupBox14.Controls.Add(this.radioButton4);
+            this.groupBox14.Controls.Add(this.radioButton1);
+            this.groupBox14.Controls.Add(this.radioButton2);
+            this.groupBox14.Location = new System.Drawing.Point(6, 293);
+            this.groupBox14.Name = "groupBox14";
+            this.groupBox14.Size = new System.Drawing.Size(900, 55);
+            this.groupBox14.TabIndex = 3;
+            this.groupBox14.Text = "Inactivity";
             // 
             // tabPage26
             // 
@@ -7601,20 +7657,20 @@ namespace VelleTro
             this.gbTDPSecurity.TabIndex = 3;
             this.gbTDPSecurity.Text = "Toolbar PIN";
             // 
-            // tabtab
+            // tabPage27
             // 
-            this.tabtab.Controls.Add(this.button33);
-            this.tabtab.Controls.Add(this.button32);
-            this.tabtab.Controls.Add(this.button11);
-            this.tabtab.Controls.Add(this.button13);
-            this.tabtab.Controls.Add(this.linkLabel3);
-            this.tabtab.Location = new System.Drawing.Point(4, 22);
-            this.tabtab.Name = "tabtab";
-            this.tabtab.Size = new System.Drawing.Size(100, 100);
-            this.tabtab.Padding = new System.Windows.Forms.Padding(3);
-            this.tabtab.TabIndex = 10;
-            this.tabtab.Text = "Help";
-            this.tabtab.UseVisualStyleBackColor = true;
+            this.tabPage27.Controls.Add(this.button33);
+            this.tabPage27.Controls.Add(this.button32);
+            this.tabPage27.Controls.Add(this.button11);
+            this.tabPage27.Controls.Add(this.button13);
+            this.tabPage27.Controls.Add(this.linkLabel3);
+            this.tabPage27.Location = new System.Drawing.Point(4, 22);
+            this.tabPage27.Name = "tabPage27";
+            this.tabPage27.Size = new System.Drawing.Size(100, 100);
+            this.tabPage27.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage27.TabIndex = 10;
+            this.tabPage27.Text = "Help";
+            this.tabPage27.UseVisualStyleBackColor = true;
             // 
             // button33
             // 
@@ -7732,8 +7788,8 @@ namespace VelleTro
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Garralor Touch Configuration";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.tabtab.ResumeLayout(false);
-            this.tabtab.PerformLayout();
+            this.tabPage27.ResumeLayout(false);
+            this.tabPage27.PerformLayout();
             this.gbTDPSecurity.ResumeLayout(false);
             this.gbTDPSecurity.PerformLayout();
             this.groupBox11.ResumeLayout(false);
@@ -7744,6 +7800,15 @@ namespace VelleTro
             this.groupBox9.PerformLayout();
             this.tabPage26.ResumeLayout(false);
             this.tabPage26.PerformLayout();
+            this.groupBox14.ResumeLayout(false);
+            this.groupBox14.PerformLayout();
+            this.tabtab.ResumeLayout(false);
+            this.tabtab.PerformLayout();
+            this.tabControl10.ResumeLayout(false);
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox13.PerformLayout();
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
             this.tabPage25.ResumeLayout(false);
             this.tabPage25.PerformLayout();
             this.tabPage24.ResumeLayout(false);
@@ -8496,6 +8561,7 @@ namespace VelleTro
         private System.Windows.Forms.CheckBox checkBox13;
         private System.Windows.Forms.CheckBox checkBox11;
         private System.Windows.Forms.CheckBox checkBox7;
+        private System.Windows.Forms.GroupBox groupBox12;
         private System.Windows.Forms.CheckBox cbShutdown;
         private System.Windows.Forms.TextBox txtShutdown;
         private System.Windows.Forms.Button button61;
@@ -8503,6 +8569,9 @@ namespace VelleTro
         private System.Windows.Forms.ComboBox cbFShut;
         private System.Windows.Forms.Label label138;
         private System.Windows.Forms.CheckBox cbShApp;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.TabControl tabControl10;
+        private System.Windows.Forms.TabPage tabtab;
         private System.Windows.Forms.CheckBox checkBox4;
         private System.Windows.Forms.ComboBox comboBox27;
         private System.Windows.Forms.CheckBox checkBox2;
@@ -8511,6 +8580,7 @@ namespace VelleTro
         private System.Windows.Forms.RadioButton radioButton4;
         private System.Windows.Forms.RadioButton radioButton1;
         private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.GroupBox groupBox14;
         private System.Windows.Forms.TabPage tabPage26;
         private System.Windows.Forms.CheckBox checkBox6;
         private System.Windows.Forms.Label label59;
@@ -8560,7 +8630,7 @@ namespace VelleTro
         private System.Windows.Forms.Label lblTDPNoMatch;
         private System.Windows.Forms.Label lblTDPSuccess;
         private System.Windows.Forms.GroupBox gbTDPSecurity;
-        private System.Windows.Forms.TabPage tabtab;
+        private System.Windows.Forms.TabPage tabPage27;
         private System.Windows.Forms.Button button33;
         private System.Windows.Forms.Button button32;
         private System.Windows.Forms.Button button11;
