@@ -5511,6 +5511,9 @@ namespace VelleTro
             // 
             this.comboBox28.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox28.FormattingEnabled = true;
+            this.comboBox28.Items.AddRange(new object[] {
+            "Button pictures",
+            "Tab pictures"});
             this.comboBox28.Location = new System.Drawing.Point(68, 574);
             this.comboBox28.Name = "comboBox28";
             this.comboBox28.Size = new System.Drawing.Size(150, 21);
