@@ -1,0 +1,142 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using VelleTro;
+using Xunit;
+
+public class VelleTroThemeTests
+{
+    static T C<T>(object o, string name) => Config.C<T>(o, name);
+
+    [Fact]
+    public void CreateThemeCopiesGlossBlackEnablesAndSelectsIt()
+    {
+        Form1 f = Config.Open();
+        var seen = Config.MakeTheme(f, "Ocean", true);
+        Assert.Equal("Theme created successfully.: Your Theme 'Ocean' was created successfully.", seen.Last());
+        foreach (string folder in new[] { "Backgrounds", "Flash", "Icons", "Resources", "Tabs", "Dock" })
+            Assert.True(Directory.Exists(Config.Theme("Ocean/EN/" + folder)), folder);
+        Assert.True(File.Exists(Config.Theme("Ocean/EN/Resources/PlayHS.png")));
+        Assert.True(File.Exists(Config.Theme("Ocean/EN/buttons.ini")) && File.Exists(Config.Theme("Ocean/settings.ini")));
+        Assert.False(File.Exists(Config.Theme("Ocean/Gloss Black.ini")));
+        Assert.Equal("1", Config.Ini("Ocean/Ocean.ini", "Language", "EN"));
+        Assert.Equal(Config.Dir + "\\Themes\\Ocean\\EN\\kiosk.ini", Config.Ini("Ocean/Ocean.ini", "EN", "Kiosk"));
+        Assert.Equal("1", Config.Ini("themes.ini", "Ocean", "Enabled"));
+        Assert.Equal("0", Config.Ini("themes.ini", "Gloss Black", "Enabled"));
+        Assert.Equal("EN", Config.Ini("Ocean/settings.ini", "Kiosk_Settings", "DefaultLanguage"));
+        Assert.Equal("Ocean", C<ComboBox>(f, "comboBox21").SelectedItem);
+        Assert.Equal("EN", C<ComboBox>(f, "comboBox20").SelectedItem);
+
+        // A theme whose own .ini is there (even without settings.ini) is not overwritten without asking.
+        File.Delete(Config.Theme("Ocean/settings.ini"));
+        seen = Config.Answer(() => Config.Press(f, "button35"), d =>
+        {
+            C<TextBox>(d, "textBox1").Text = "Ocean";
+            C<Button>(d, "button1").PerformClick();
+        }, Config.No);
+        Assert.Equal(2, seen.Count);
+        Assert.StartsWith("Are you sure you want to overwrite the theme files?", seen[1]);
+        Assert.False(File.Exists(Config.Theme("Ocean/settings.ini")));
+    }
+
+    [Fact]
+    public void ExportZipsTheCheckedThemesAndKeepsTheSelectedOne()
+    {
+        Form1 f = Config.Open("Ocean");
+        C<ComboBox>(f, "comboBox21").SelectedItem = "Gloss Black";
+        Exception opening = null;
+        var seen = Config.Answer(() => opening = Record.Exception(() => Config.Press(f, "button34")), d =>
+        {
+            var themes = C<CheckedListBox>(d, "clbthemes");
+            for (int i = 0; i < themes.Items.Count; i++)
+                themes.SetItemChecked(i, true);
+            C<TextBox>(d, "textBox1").Text = "backup";
+            C<TextBox>(d, "textBox2").Text = "Tester";
+            C<TextBox>(d, "textBox3").Text = "7";
+            C<Button>(d, "button2").PerformClick(); // theme files only
+        }, Config.Ok);
+        Assert.Equal("Theme export created successfully: 'backup' Theme exported successfully", seen.Last());
+        // Last the program folder is opened through the desktop, which Mono here has no working opener for.
+        Assert.True(opening == null || opening is Win32Exception, Convert.ToString(opening));
+
+        using (var zip = Ionic.Zip.ZipFile.Read(Path.Combine(Config.Dir, "backup.zip")))
+        {
+            var names = zip.EntryFileNames.Select(n => n.TrimEnd('/')).ToList();
+            Assert.Contains("Themes/import.ini", names);
+            Assert.Contains("Themes/metadata.ini", names);
+            Assert.Contains("Themes/Ocean.new/Ocean.ini", names);
+            Assert.Contains("Themes/Ocean.new/settings.ini", names);
+            Assert.Contains("Themes/Ocean.new/EN/buttons.ini", names);
+            Assert.Contains("Themes/Gloss Black.new/EN/kiosk.ini", names);
+        }
+        Assert.Equal("Tester", Config.Ini("metadata.ini", "Settings", "Author"));
+        Assert.Equal("7", Config.Ini("metadata.ini", "Settings", "ThemeBuild"));
+        Assert.Equal("0", Config.Ini("import.ini", "Ocean", "Enabled"));
+        // The lists and Save still work on the selected theme, not on the last one exported.
+        Assert.EndsWith("Gloss Black.ini", C<IniFile>(f, "themefile").path);
+    }
+
+    [Fact]
+    public void ImportStartsTheImporterAndCloses()
+    {
+        Form1 f = Config.Open();
+        File.Copy(Config.Program("touchthemeimport"), Path.Combine(Config.Dir, "touchthemeimport.exe"));
+        Config.Press(f, "button45");
+        Assert.Equal(new[] { "touchthemeimport.exe " }, Config.Ran(1));
+        Assert.True(f.IsDisposed || !f.Visible);
+    }
+
+    [Fact]
+    public void ShellAndApplicationModeRunShellRepairWriteTheModeAndSave()
+    {
+        Form1 f = Config.Open("Modes");
+        File.WriteAllText(Path.Combine(Config.Dir, "debug.ini"), "[Mode]\r\nShellMode=1\r\n");
+        f = Config.Reopen(f);
+        Assert.True(C<RadioButton>(f, "rbShellMode").Checked);
+        Config.Tick(f, "cbShowLogoff", false);
+
+        // Leaving immersive mode: ShellRepair /configapp, ShellMode=0, Save, then the restart,
+        // a WMI call that Mono does not implement.
+        Exception restart = null;
+        var seen = Config.Answer(() => restart = Record.Exception(() => C<RadioButton>(f, "rbAppMode").Checked = true), Config.Ok, Config.Ok);
+        Assert.IsType<NotImplementedException>(restart);
+        Assert.Equal(new[] { "Settings Saved: Garralor Touch Settings Saved", "Reboot Required: Your computer will now restart to save changes" }, seen);
+        Assert.Equal("0", Config.Ini("../debug.ini", "Mode", "ShellMode"));
+        Assert.Equal("0", Config.Ini("Modes/settings.ini", "Kiosk_Settings", "ShowLogOff"));
+
+        // Back to immersive mode, after the warning.
+        seen = Config.Answer(() => restart = Record.Exception(() => C<RadioButton>(f, "rbShellMode").Checked = true), Config.Ok, Config.Ok, Config.Ok);
+        Assert.IsType<NotImplementedException>(restart);
+        Assert.StartsWith("Warning!!!: Are you logged in as the user", seen[0]);
+        Assert.Equal("1", Config.Ini("../debug.ini", "Mode", "ShellMode"));
+
+        // Answering No to the warning changes nothing.
+        C<RadioButton>(f, "rbAppMode").Checked = true;
+        File.WriteAllText(Path.Combine(Config.Dir, "debug.ini"), "[Mode]\r\nShellMode=0\r\n");
+        seen = Config.Answer(() => C<RadioButton>(f, "rbShellMode").Checked = true, Config.No);
+        Assert.Single(seen);
+        Assert.True(C<RadioButton>(f, "rbAppMode").Checked);
+        Assert.Equal("0", Config.Ini("../debug.ini", "Mode", "ShellMode"));
+    }
+
+    [Fact]
+    public void HelpLinksOpenWhatKioskIniNames()
+    {
+        Form1 f = Config.Open("Help");
+        var kiosk = new IniFile(Config.Theme("Help/EN/kiosk.ini"));
+        foreach (string link in new[] { "QuickLink", "ManualLink", "FeedbackLink", "SupportLink", "LegalLink" })
+            kiosk.IniWriteValue("Help", link, Config.Program(link));
+        Config.Press(f, "button33");
+        Config.Press(f, "button32");
+        Config.Press(f, "button11");
+        var link3 = C<LinkLabel>(f, "linkLabel3");
+        Config.Raise(link3, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link3.Links[0]));
+        Assert.Equal(new[] { "FeedbackLink ", "LegalLink ", "ManualLink ", "QuickLink " }, Config.Ran(4).OrderBy(l => l));
+
+        // Remote support starts only when Demand Support is installed under Program Files.
+        var seen = Config.Answer(() => Config.Press(f, "button13"), Config.Ok);
+        Assert.Equal("Demand Support Error: Demand Support is not installed on this computer", seen.Single());
+    }
+}
