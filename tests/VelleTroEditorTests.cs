@@ -17,6 +17,8 @@ static class Config
     /// <summary>Opens the configuration program; with a theme name, creates that theme first (Create New Theme).</summary>
     public static Form1 Open(string theme = null)
     {
+        foreach (Form old in Application.OpenForms.Cast<Form>().ToArray())
+            old.Close();
         Dir = Kiosk.Install("GarralorTouchConfig.exe");
         Directory.SetCurrentDirectory(Dir); // the shipped theme names its files relative to the program folder
         Form1 f = new Form1();
@@ -463,16 +465,11 @@ public class VelleTroEditorTests
         Assert.Equal(program, C<TextBox>(f, "txtShutdown").Text);
         Config.Save(f);
 
-        var expect = new Dictionary<string, string>
-        {
-            ["Kiosk_Settings/ShowLogOff"] = "1", ["Kiosk_Settings/LogOffMode"] = "1", ["Kiosk_Settings/OneClickMode"] = "4",
-            ["Kiosk_Settings/ShowLogOffAnimation"] = "0", ["LRS_Settings/Scheduled_Reboot_Enabled"] = "1",
-            ["LRS_Settings/Scheduled_Reboot_Time"] = "02:00", ["LRS_Settings/Inactive_Enabled"] = "1", ["LRS_Settings/Inactive_Time"] = "10",
-            ["LRS_Settings/Inactive_Action"] = "2", ["Cleanup/ShutdownEnabled"] = "1", ["Cleanup/ShutdownAction"] = program,
-            ["Cleanup/ShutdownTimeoutEnabled"] = "1", ["Cleanup/ShutdownTimeoutTime"] = "10", ["Cleanup/ShowShutdown"] = "1",
-        };
-        foreach (var e in expect)
-            Assert.Equal(e.Key + "=" + e.Value, e.Key + "=" + Config.Ini("Options/settings.ini", e.Key.Split('/')[0], e.Key.Split('/')[1]));
+        foreach (string e in new[] { "Kiosk_Settings/ShowLogOff=1", "Kiosk_Settings/LogOffMode=1", "Kiosk_Settings/OneClickMode=4",
+            "Kiosk_Settings/ShowLogOffAnimation=0", "LRS_Settings/Scheduled_Reboot_Enabled=1", "LRS_Settings/Scheduled_Reboot_Time=02:00",
+            "LRS_Settings/Inactive_Enabled=1", "LRS_Settings/Inactive_Time=10", "LRS_Settings/Inactive_Action=2", "Cleanup/ShutdownEnabled=1",
+            "Cleanup/ShutdownAction=" + program, "Cleanup/ShutdownTimeoutEnabled=1", "Cleanup/ShutdownTimeoutTime=10", "Cleanup/ShowShutdown=1" })
+            Assert.Equal(e, e.Split('=')[0] + "=" + Config.Ini("Options/settings.ini", e.Split('/')[0], e.Split('/', '=')[1]));
         Assert.Equal("0", Config.Ini("Options/EN/kiosk.ini", "Exit_Screen", "Button3Enabled"));
         Assert.Equal("1", Config.Ini("Options/EN/kiosk.ini", "Exit_Screen", "Button4Enabled"));
 

@@ -46,30 +46,29 @@ public class VelleTroThemeTests
     {
         Form1 f = Config.Open("Ocean");
         C<ComboBox>(f, "comboBox21").SelectedItem = "Gloss Black";
-        Exception opening = null;
-        var seen = Config.Answer(() => opening = Record.Exception(() => Config.Press(f, "button34")), d =>
+        foreach (string mode in new[] { "button2", "button1" }) // theme files only, then with the default theme's files
         {
-            var themes = C<CheckedListBox>(d, "clbthemes");
-            for (int i = 0; i < themes.Items.Count; i++)
-                themes.SetItemChecked(i, true);
-            C<TextBox>(d, "textBox1").Text = "backup";
-            C<TextBox>(d, "textBox2").Text = "Tester";
-            C<TextBox>(d, "textBox3").Text = "7";
-            C<Button>(d, "button2").PerformClick(); // theme files only
-        }, Config.Ok);
-        Assert.Equal("Theme export created successfully: 'backup' Theme exported successfully", seen.Last());
-        // Last the program folder is opened through the desktop, which Mono here has no working opener for.
-        Assert.True(opening == null || opening is Win32Exception, Convert.ToString(opening));
-
-        using (var zip = Ionic.Zip.ZipFile.Read(Path.Combine(Config.Dir, "backup.zip")))
-        {
-            var names = zip.EntryFileNames.Select(n => n.TrimEnd('/')).ToList();
-            Assert.Contains("Themes/import.ini", names);
-            Assert.Contains("Themes/metadata.ini", names);
-            Assert.Contains("Themes/Ocean.new/Ocean.ini", names);
-            Assert.Contains("Themes/Ocean.new/settings.ini", names);
-            Assert.Contains("Themes/Ocean.new/EN/buttons.ini", names);
-            Assert.Contains("Themes/Gloss Black.new/EN/kiosk.ini", names);
+            Exception opening = null;
+            var seen = Config.Answer(() => opening = Record.Exception(() => Config.Press(f, "button34")), d =>
+            {
+                var themes = C<CheckedListBox>(d, "clbthemes");
+                for (int i = 0; i < themes.Items.Count; i++)
+                    themes.SetItemChecked(i, true);
+                C<TextBox>(d, "textBox1").Text = mode;
+                C<TextBox>(d, "textBox2").Text = "Tester";
+                C<TextBox>(d, "textBox3").Text = "7";
+                C<Button>(d, mode).PerformClick();
+            }, Config.Ok);
+            Assert.Equal("Theme export created successfully: '" + mode + "' Theme exported successfully", seen.Last());
+            // Last the program folder is opened through the desktop, which Mono here has no working opener for.
+            Assert.True(opening == null || opening is Win32Exception, Convert.ToString(opening));
+            using (var zip = Ionic.Zip.ZipFile.Read(Path.Combine(Config.Dir, mode + ".zip")))
+            {
+                var names = zip.EntryFileNames.Select(n => n.TrimEnd('/')).ToList();
+                foreach (string name in new[] { "import.ini", "metadata.ini", "Ocean.new/Ocean.ini", "Ocean.new/settings.ini", "Ocean.new/EN/buttons.ini",
+                                                "Ocean.new/EN/Icons/button.png", "Ocean.new/EN/Tabs/active.png", "Gloss Black.new/EN/kiosk.ini" })
+                    Assert.Contains("Themes/" + name, names);
+            }
         }
         Assert.Equal("Tester", Config.Ini("metadata.ini", "Settings", "Author"));
         Assert.Equal("7", Config.Ini("metadata.ini", "Settings", "ThemeBuild"));
