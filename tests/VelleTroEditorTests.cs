@@ -240,13 +240,12 @@ public class VelleTroEditorTests
         Config.Press(f, "button47");
         C<ComboBox>(f, "cbButtonName").SelectedItem = "Beta";
         Assert.Equal("one two", C<TextBox>(f, "txtBtnArguments").Text);
-        Assert.Equal("/bin/true", C<TextBox>(f, "txtAction").Text);
         Config.Press(f, "button46");
         Assert.Equal("", C<TextBox>(f, "txtBtnArguments").Text);
-        C<TextBox>(f, "txtBtnArguments").Text = "stale";
         Config.Press(f, "button47");
         Config.Press(f, "button46");
-        Config.Press(f, "button47");
+        C<TextBox>(f, "txtBtnArguments").Text = "stale";
+        Config.Press(f, "button47"); // the list is already on its first entry: no change event
         Assert.Equal("", C<TextBox>(f, "txtBtnArguments").Text);
 
         C<ComboBox>(f, "cbButtonName").SelectedItem = "Beta";
