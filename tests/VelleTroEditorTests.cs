@@ -322,7 +322,11 @@ public class VelleTroEditorTests
         foreach (var p in pickers)
             Assert.Equal(C<TextBox>(f, p[3]).Text, Config.Ini("Images/EN/kiosk.ini", p[5], p[6]));
 
-        // Picking the same file again names the image the picker is for.
+        // A picture already in the theme is used where it is.
+        string inside = Path.GetFullPath(Config.Theme("Images/EN/Resources/button40.png"));
+        Assert.Single(Config.Answer(() => Config.Press(f, "button39"), Config.Pick(C<OpenFileDialog>(f, "ofdTabBar"), inside)));
+        Assert.Equal(inside, C<TextBox>(f, "txtTabBar").Text);
+        // Picking the same outside file again names the image the picker is for.
         var seen = Config.Answer(() => Config.Press(f, "button43"), Config.Pick(C<OpenFileDialog>(f, "ofdMMenu"), Path.Combine(Config.Dir, "pictures", "button43.png")), Config.Ok);
         Assert.Contains("The Drop Down Menu Background Image you selected is already included", seen[1]);
         seen = Config.Answer(() => Config.Press(f, "btnMButton"), Config.Pick(C<OpenFileDialog>(f, "ofdMButton"), Path.Combine(Config.Dir, "pictures", "btnMButton.png")), Config.Ok);

@@ -28,7 +28,7 @@ namespace VelleTro
             if (ofdMKMenu.ShowDialog() != DialogResult.Cancel)
             {
                 // A file already inside the Resources folder is used in place, with no copy.
-                if (ofdMKMenu.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMKMenu.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     // Targets are named by SafeFileName, the bare name. Two files with the same
                     // name from different folders therefore map to one target.
@@ -93,7 +93,7 @@ namespace VelleTro
 
             if (ofdMMenu.ShowDialog() != DialogResult.Cancel)
             {
-                if (ofdMMenu.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMMenu.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName))
                     {
@@ -243,7 +243,7 @@ namespace VelleTro
             if (ofdMButton.ShowDialog() != DialogResult.Cancel)
             {
 
-                if (ofdMButton.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMButton.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName))
                     {

@@ -199,7 +199,7 @@ namespace VelleTro
             {
                 // A file already under the theme's Backgrounds folder is used in place without
                 // copying.
-                if (!this.ofdBkgnd.FileName.StartsWith(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds"))
+                if (!this.ofdBkgnd.FileName.StartsWith(Path.GetFullPath(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds")))
                 {
                     // No file of that name is in the theme yet, so it is copied without overwrite.
                     if (!File.Exists(Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\" + this.ofdBkgnd.SafeFileName))

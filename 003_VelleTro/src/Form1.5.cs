@@ -389,7 +389,7 @@ namespace VelleTro
             {
                 // Icons already inside this theme's Icons folder are used where they are. Any
                 // other file is copied into that folder under its own file name.
-                if (ofdBtnI.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons"))
+                if (ofdBtnI.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons")))
                 {
                     txtLarge.Text = ofdBtnI.FileName;
                 }      

@@ -466,7 +466,7 @@ namespace VelleTro
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabs.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs"))
+                if (!ofdTabs.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName))
@@ -513,7 +513,7 @@ namespace VelleTro
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabs.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs"))
+                if (!ofdTabs.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName))
@@ -595,7 +595,7 @@ namespace VelleTro
             ofdTabBar.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\";
             if (ofdTabBar.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabBar.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources"))
+                if (!ofdTabBar.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName))
