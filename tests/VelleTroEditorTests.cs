@@ -94,28 +94,39 @@ static class Config
 
     /// <summary>
     /// Runs an action and answers the dialogs it opens, in order, from a timer; returns each dialog's
-    /// caption and message text. Dialogs beyond the answers given are counted and closed.
+    /// caption and message text. A dialog is answered once it has been up a moment, again if it stays
+    /// open; dialogs beyond the answers given are closed.
     /// </summary>
     public static List<string> Answer(Action act, params Action<Form>[] answers)
     {
         var seen = new List<string>();
-        var handled = new Dictionary<Form, DateTime>();
+        var since = new Dictionary<Form, DateTime>();
+        var tried = new Dictionary<Form, DateTime>();
+        var which = new Dictionary<Form, int>();
         string failure = null;
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
             foreach (Form d in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (!d.Visible || !d.Modal) continue;
-                if (handled.ContainsKey(d))
+                if (!d.Modal) continue;
+                DateTime now = DateTime.Now;
+                if (!since.ContainsKey(d))
                 {
-                    if (DateTime.Now - handled[d] > TimeSpan.FromSeconds(20)) { failure = "left open: " + d.Text; d.Close(); }
-                    continue;
+                    since[d] = now;
+                    which[d] = seen.Count;
+                    seen.Add(d.Text + ": " + d.GetType().GetField("msgbox_text", Any)?.GetValue(d));
                 }
-                handled[d] = DateTime.Now;
-                seen.Add(d.Text + ": " + d.GetType().GetField("msgbox_text", Any)?.GetValue(d));
-                try { if (seen.Count <= answers.Length) answers[seen.Count - 1](d); else d.Close(); }
-                catch (Exception x) { failure = x.ToString(); d.Close(); }
+                if (now - since[d] < TimeSpan.FromMilliseconds(300) || (tried.ContainsKey(d) && now - tried[d] < TimeSpan.FromSeconds(3)))
+                    continue;
+                tried[d] = now;
+                try
+                {
+                    if (now - since[d] > TimeSpan.FromSeconds(20)) throw new Exception("left open");
+                    if (which[d] < answers.Length) answers[which[d]](d);
+                    else d.Close();
+                }
+                catch (Exception x) { failure = d.Text + ": " + x; d.Close(); }
             }
         };
         timer.Start();
