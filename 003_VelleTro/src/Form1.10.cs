@@ -60,7 +60,7 @@ namespace VelleTro
 				WalkDirectoryTree(di, di2);
 				
 				//If theme exists overwrite theme
-				if (System.IO.File.Exists(copyTheme + "\\settings.ini") || System.IO.File.Exists(themename.nametheme + ".ini"))
+				if (System.IO.File.Exists(copyTheme + "\\settings.ini") || System.IO.File.Exists(copyTheme + themename.nametheme + ".ini"))
 				{
 					// Answering No returns at once, so the theme is not enabled, the settings are
 					// not written and the list is not refreshed.
@@ -72,7 +72,7 @@ namespace VelleTro
 					{
 						foreach (FileInfo fileI in tfiles)
 						{
-							System.IO.File.Copy(appPath + Convert.ToString(fileI), copyTheme + Convert.ToString(fileI), true);
+							System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
 						}
 					}
 					else if (result7 == DialogResult.No) return;
@@ -81,7 +81,7 @@ namespace VelleTro
 				{
 					foreach (FileInfo fileI in tfiles)
 					{
-						System.IO.File.Copy(appPath + Convert.ToString(fileI), copyTheme + Convert.ToString(fileI), true);
+						System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
 					}
 				}
 				
@@ -142,8 +142,8 @@ namespace VelleTro
 						{
 							// DirectoryInfo's string form is the path it was built from, which
 							// ends in a backslash, so the file name can be appended directly.
-							System.IO.File.Copy(dirsource + Convert.ToString(file), copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
-							                    + Convert.ToString(file), true);
+							System.IO.File.Copy(dirsource + file.Name, copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
+							                    + file.Name, true);
 						}
 					}
 					else if (result7 == DialogResult.No) return;
@@ -152,8 +152,8 @@ namespace VelleTro
 				{
 					foreach (FileInfo file in languagepackfiles)
 					{
-						System.IO.File.Copy(dirsource + Convert.ToString(file), copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
-						                    + Convert.ToString(file), true);
+						System.IO.File.Copy(dirsource + file.Name, copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\"
+						                    + file.Name, true);
 					}
 				}
 				

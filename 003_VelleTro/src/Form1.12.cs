@@ -28,14 +28,14 @@ namespace VelleTro
             if (ofdMKMenu.ShowDialog() != DialogResult.Cancel)
             {
                 // A file already inside the Resources folder is used in place, with no copy.
-                if (ofdMKMenu.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMKMenu.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     // Targets are named by SafeFileName, the bare name. Two files with the same
                     // name from different folders therefore map to one target.
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName))
                     {
                         File.Copy(ofdMKMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
-                        txtMKMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName;
+                        txtMKMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
                         pbMKMenu.BackgroundImage = Image.FromFile(txtMKMenu.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMKMenu.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName))
@@ -52,7 +52,7 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMKMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName, true);
-                            txtMKMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName;
+                            txtMKMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName);
                             pbMKMenu.BackgroundImage = Image.FromFile(txtMKMenu.Text);
                         }
                     }
@@ -93,12 +93,12 @@ namespace VelleTro
 
             if (ofdMMenu.ShowDialog() != DialogResult.Cancel)
             {
-                if (ofdMMenu.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMMenu.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName))
                     {
                         File.Copy(ofdMMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
-                        txtMMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName;
+                        txtMMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
                         pbMMenu.BackgroundImage = Image.FromFile(txtMMenu.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMMenu.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName))
@@ -112,13 +112,13 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName, true);
-                            txtMMenu.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName;
+                            txtMMenu.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName);
                             pbMMenu.BackgroundImage = Image.FromFile(txtMMenu.Text);
                         }
                     }
                     else
                     {
-                        MessageBox.Show(this, "The MiniKiosk Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
+                        MessageBox.Show(this, "The Drop Down Menu Background Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
 
                     }
                 }
@@ -243,13 +243,13 @@ namespace VelleTro
             if (ofdMButton.ShowDialog() != DialogResult.Cancel)
             {
 
-                if (ofdMButton.FileName.StartsWith(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources") == false)
+                if (ofdMButton.FileName.StartsWith(Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")) == false)
                 {
                     if (!File.Exists(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName))
                     {
 
                         File.Copy(ofdMButton.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
-                        txtMButton.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName;
+                        txtMButton.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
                         pbMButton.BackgroundImage = Image.FromFile(txtMButton.Text);
                     }
                     else if (File.GetLastWriteTime(ofdMButton.FileName) != File.GetLastWriteTime(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName))
@@ -264,13 +264,13 @@ namespace VelleTro
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMButton.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName, true);
-                            txtMButton.Text = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName;
+                            txtMButton.Text = Path.GetFullPath(System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName);
                             pbMButton.BackgroundImage = Image.FromFile(txtMButton.Text);
                         }
                     }
                     else
                     {
-                        MessageBox.Show(this, "The MiniKiosk Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
+                        MessageBox.Show(this, "The Menu Button Image you selected is already included in the theme, please browse to the folder and select it", "Image already exists", MessageBoxButtons.OK);
 
 
                     }

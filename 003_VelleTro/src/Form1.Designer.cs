@@ -466,14 +466,14 @@ namespace VelleTro
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabs.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs"))
+                if (!ofdTabs.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName))
                     {
 
                         System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
-                        textBox19.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                        textBox19.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                     }
                     else
@@ -490,7 +490,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName, true);
-                            textBox19.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                            textBox19.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                         }
                     }
@@ -513,14 +513,14 @@ namespace VelleTro
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabs.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs"))
+                if (!ofdTabs.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName))
                     {
 
                         System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
-                        textBox22.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                        textBox22.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                     }
                     else
@@ -537,7 +537,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabs.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName, true);
-                            textBox22.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName;
+                            textBox22.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\" + ofdTabs.SafeFileName);
 
                         }
                     }
@@ -595,14 +595,14 @@ namespace VelleTro
             ofdTabBar.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\";
             if (ofdTabBar.ShowDialog() != DialogResult.Cancel)
             {
-                if (!ofdTabBar.FileName.StartsWith(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources"))
+                if (!ofdTabBar.FileName.StartsWith(System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources")))
                 {
 
                     if (!System.IO.File.Exists(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName))
                     {
 
                         System.IO.File.Copy(ofdTabBar.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
-                        txtTabBar.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName;
+                        txtTabBar.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
                         pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(txtTabBar.Text);
 
                     }
@@ -621,7 +621,7 @@ namespace VelleTro
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabBar.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName, true);
-                            txtTabBar.Text = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName;
+                            txtTabBar.Text = System.IO.Path.GetFullPath(Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName);
                             pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(txtTabBar.Text);
                         }
                     }
