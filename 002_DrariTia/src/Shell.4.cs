@@ -73,7 +73,7 @@ namespace DrariTia {
 			}else
 				kioskmini.button6.BackgroundImage = null;
 			
-			if (T3button7RName != "None") {
+			if (T4button7RName != "None") {
 				if (File.Exists(T4button7RPath)==false)
 					kioskmini.button7.BackgroundImage = null;
 				else

@@ -701,8 +701,8 @@ namespace DrariTia
 			timer1.Interval = 100;
 			timer1.Start();
 			timer1.Tick += Timer_Tick;
-			// TextColor "0" gives white text and "1" gives the dark colour. Any other value leaves
-			// the designer colours unchanged.
+			// TextColor "0" gives white text and "1" gives the dark colour, an opaque grey of 28, 28,
+			// 28. Any other value leaves the designer colours unchanged.
 			if (this.settings.IniReadValue("Kiosk_Settings", "TextColor") == "0")
 			{
 				lblTime.ForeColor = Color.White;
@@ -711,9 +711,9 @@ namespace DrariTia
 			}
 			else if (this.settings.IniReadValue("Kiosk_Settings", "TextColor") == "1")
 			{
-				lblTime.ForeColor = Color.FromArgb(0, 28, 28, 28);
-				lblDate.ForeColor = Color.FromArgb(0, 28, 28, 28);
-				lblTabName.ForeColor = Color.FromArgb(0, 28, 28, 28);
+				lblTime.ForeColor = Color.FromArgb(28, 28, 28);
+				lblDate.ForeColor = Color.FromArgb(28, 28, 28);
+				lblTabName.ForeColor = Color.FromArgb(28, 28, 28);
 			}
 			Activate();
 		}
