@@ -78,7 +78,7 @@ namespace DrariTia
                     }
                     //---Check The License to see if the program is valid--
                     int liscense = 0;
-                    string CfgFile = System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf("\\")) + "\\CalriLor.xml";
+                    string CfgFile = System.Windows.Forms.Application.StartupPath + "\\CalriLor.xml";
                     liscense = Ip2Lib32Managed.CallInstantPLUS(0, "INSTANTPLUS_ENVELOPE_KEY_PLACEHOLDER", CfgFile);
 
                     if (liscense != 62486)
