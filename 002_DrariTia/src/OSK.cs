@@ -177,7 +177,7 @@ namespace DrariTia
             }
             // When caps lock is on, this pair is sent before ClearModifiers and the typed codes,
             // so the sequence starts from the same state every time.
-            capslock = System.Console.CapsLock;
+            capslock = (GetKeyState(VK_CAPITAL) & 1) == 1;
             if (capslock == true)
             {
                 press(0x3A);
@@ -210,7 +210,7 @@ namespace DrariTia
                 ducky.LoadAsync();
                 ducky.Play();
             }
-            capslock = System.Console.CapsLock;
+            capslock = (GetKeyState(VK_CAPITAL) & 1) == 1;
             if (capslock == true)
             {
                 press(0x3A);
@@ -278,7 +278,7 @@ namespace DrariTia
                 // is hidden.
                 mykbtimer.Stop();
                 ClearModifiers();
-                capslock = System.Console.CapsLock;            
+                capslock = (GetKeyState(VK_CAPITAL) & 1) == 1;            
                 // Runs only when caps lock reports on, so a second hide leaves it alone.
                 if (capslock == true)
                 {
@@ -292,7 +292,7 @@ namespace DrariTia
                     // Runs once for each process whose name contains "TouchTools".
                     if (process2.ProcessName.Contains("TouchTools") == true)
                     {
-                        touchtools.Kill();
+                        process2.Kill();
                     }
                 }
             }

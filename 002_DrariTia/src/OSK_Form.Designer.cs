@@ -307,12 +307,14 @@ namespace DrariTia
             // 
             // Key_Q
             // 
-            this.Key_Q.BackColor = System.Drawing.SystemColors.Control;
+            this.Key_Q.BackColor = System.Drawing.Color.WhiteSmoke;
             this.alphatable.SetColumnSpan(this.Key_Q, 2);
             this.Key_Q.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Key_Q.FlatAppearance.BorderColor = System.Drawing.Color.WhiteSmoke;
+            this.Key_Q.FlatAppearance.BorderSize = 0;
             this.Key_Q.FlatAppearance.CheckedBackColor = System.Drawing.SystemColors.Control;
-            this.Key_Q.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.Control;
-            this.Key_Q.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.Control;
+            this.Key_Q.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.Key_Q.FlatAppearance.MouseOverBackColor = System.Drawing.Color.WhiteSmoke;
             this.Key_Q.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Key_Q.Location = new System.Drawing.Point(2, 4);
             this.Key_Q.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
