@@ -810,7 +810,7 @@ namespace DrariTia
             // fullkeytable
             // 
             this.fullkeytable.ColumnCount = 60;
-            this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.686104F));
+            this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.8F));
             this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.665997F));
             this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.665997F));
             this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.665997F));
