@@ -2290,7 +2290,9 @@ namespace DrariTia
             keyboardsound = settings.IniReadValue("OSK", "Sound") == "1";
             fullscreen = settings.IniReadValue("FullScreen", "Enabled") == "1";
             mymaxwindow = hWnd;
-            // OSK_ENTRY
+            myosk.SetKeyboard(this, keyboardpercent, keyboardstart, touchtoolshide, keyboardsound, fullscreen, mymaxwindow);
+            // The keyboard sizes and docks itself when it becomes visible.
+            myosk.Visible = true;
         }
 
         /// <summary>
