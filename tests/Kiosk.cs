@@ -18,6 +18,8 @@ static class Kiosk
         string dir = Path.Combine(Path.GetTempPath(), "kiosk-" + Guid.NewGuid().ToString("N"));
         Copy(AppDomain.CurrentDomain.BaseDirectory, dir);
         mono_runtime_set_main_args(1, new[] { Path.Combine(dir, exe) });
+        // Started from its folder, as the data's relative paths (theme files, images) expect.
+        Directory.SetCurrentDirectory(dir);
         return dir;
     }
 

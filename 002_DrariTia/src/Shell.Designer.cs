@@ -682,7 +682,7 @@ namespace DrariTia
             //
             this.BackColor = System.Drawing.Color.Black;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.Bounds = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.tabSwitchPanel);
             this.Controls.Add(this.panel1);
