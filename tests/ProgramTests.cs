@@ -130,6 +130,27 @@ public class ProgramTests
     }
 
     [Fact]
+    public void LanguagePickedAtStartIsStoredBeforeTheShellReadsTheTheme()
+    {
+        string dir = Kiosk.Install("DrariTia.exe");
+        new IniFile(Path.Combine(dir, "start.ini")).IniWriteValue("Settings", "LanguageSelect", "1");
+        File.AppendAllText(Path.Combine(dir, "languages.ini"), "\n[FR]\nEnabled=1\n[DE]\nEnabled=0\n");
+        object offered = null;
+        Answer(f => f is LanguageSelector, f =>
+        {
+            ListBox list = Get<ListBox>(f, "lstLanguages");
+            offered = string.Join(",", list.Items.Cast<object>()) + " " + list.SelectedItem;
+            list.SelectedItem = "FR";
+            Get<Button>(f, "btnOK").PerformClick();
+        });
+        using (var shell = new Shell())
+        {
+            Assert.Equal("EN,FR EN", offered);
+            Assert.Equal("FR", new IniFile(Path.Combine(dir, "Themes/Gloss Black/settings.ini")).IniReadValue("Kiosk_Settings", "Language"));
+        }
+    }
+
+    [Fact]
     public void ErrorInTheMessageLoopShowsTheErrorDialogAndExits()
     {
         string dir = Kiosk.Install("DrariTia.exe");
