@@ -2137,9 +2137,9 @@ namespace DrariTia
         }
 
         /// <summary>
-        /// Counts the seconds the mini kiosk has been open. Every tabNminiactivate resets the count
-        /// and restarts the timer, so the preview closes five ticks after the last tab was
-        /// entered.
+        /// Counts kmtimer's ticks (one a second) while the mini kiosk is open. Every
+        /// tabNminiactivate resets the count and restarts the timer, so the preview closes five
+        /// ticks after the last tab was entered.
         /// </summary>
         /// <param name="sender">Object that sends the event</param>
         /// <param name="e">Parameter that can be passed to bind additional data to the event</param>
