@@ -20,6 +20,10 @@ static class Kiosk
         mono_runtime_set_main_args(1, new[] { Path.Combine(dir, exe) });
         // Started from its folder, as the data's relative paths (theme files, images) expect.
         Directory.SetCurrentDirectory(dir);
+        // A program started anew has no message filters: drop those a previous test's program left
+        // (the Shell's activity hook), which would still hand it this test's input.
+        ((System.Collections.ArrayList)typeof(System.Windows.Forms.Application).GetField("message_filters",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
         return dir;
     }
 

@@ -50,6 +50,7 @@ public class TouchThemeImportTests
     {
         List<string> titles = new List<string>();
         List<Form> seen = new List<Form>();
+        List<Form> before = Application.OpenForms.Cast<Form>().ToList();
         DateTime end = DateTime.Now.AddSeconds(30);
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
@@ -60,7 +61,7 @@ public class TouchThemeImportTests
                 CloseAll();
                 return;
             }
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Except(before).ToList())
             {
                 if (!seen.Contains(f)) { seen.Add(f); titles.Add(f.Text); }
                 answer(f);

@@ -23,7 +23,7 @@ public class TouchToolsTests
         start.Tick += delegate
         {
             start.Stop();
-            try { job(Application.OpenForms[0]); }
+            try { job(Application.OpenForms.Cast<Form>().Last(f => f.Text == "Touch Tools")); }
             catch (Exception e) { failure = e; }
             Application.Exit();
         };

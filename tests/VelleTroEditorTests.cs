@@ -266,7 +266,7 @@ public class VelleTroEditorTests
         Assert.Equal("three", Config.Ini(buttons, "Beta", "Arguments"));
     }
 
-    [Fact(Skip = "needs the kernel32 stand-in (libkernel32.so, branch part002) on a 6.x Linux kernel")]
+    [Fact]
     public void TestButtonRunsItsAction()
     {
         Form1 f = Config.Open();

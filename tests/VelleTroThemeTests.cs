@@ -66,7 +66,7 @@ public class VelleTroThemeTests
             {
                 var names = zip.EntryFileNames.Select(n => n.TrimEnd('/')).ToList();
                 foreach (string name in new[] { "import.ini", "metadata.ini", "Ocean.new/Ocean.ini", "Ocean.new/settings.ini", "Ocean.new/EN/buttons.ini",
-                                                "Ocean.new/EN/Icons/button.png", "Ocean.new/EN/Tabs/active.png", "Gloss Black.new/EN/kiosk.ini" })
+                                                "Ocean.new/EN/Icons/button.png", "Ocean.new/EN/Tabs/tab_active.png", "Gloss Black.new/EN/kiosk.ini" })
                     Assert.Contains("Themes/" + name, names);
             }
         }
