@@ -75,6 +75,14 @@ public class VelleTroThemeTests
         Assert.Equal("0", Config.Ini("import.ini", "Ocean", "Enabled"));
         // The lists and Save still work on the selected theme, not on the last one exported.
         Assert.EndsWith("Gloss Black.ini", C<IniFile>(f, "themefile").path);
+
+        // The zip imports with the theme importer's own silent start into a second copy of the program folder.
+        string package = Path.Combine(Config.Dir, "button2.zip");
+        string second = Kiosk.Install("touchthemeimport.exe");
+        var told = Config.Answer(() => typeof(touchthemeimport.Form1).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "silent", package } }), Config.Ok);
+        Assert.EndsWith("Your Theme was restored successfully.", told.Single());
+        Assert.True(File.Exists(Path.Combine(second, "Themes/Ocean/EN/Icons/button.png")));
+        Assert.Equal("0", new IniFile(Path.Combine(second, "Themes/themes.ini")).IniReadValue("Ocean", "Enabled"));
     }
 
     [Fact]
