@@ -206,6 +206,15 @@ public class VelleTroEditorTests
         for (int k = 1; k <= 8; k++)
             Assert.Equal("Kiosk Folder", Config.Ini("Slots/settings.ini", "Tab_Mode", "Tab_" + k + "_Button_" + k + "_Name"));
         Assert.Equal("None", Config.Ini("Slots/settings.ini", "Tab_Mode", "Tab_1_Button_2_Name"));
+
+        // The shell shows the saved slots: on tab 1, slot 1 holds Kiosk Folder's image and slot 2 none.
+        using (var shell = new DrariTia.Shell())
+        {
+            shell.Show();
+            Application.DoEvents();
+            Assert.NotNull(Config.C<Button>(shell, "button1").BackgroundImage);
+            Assert.Null(Config.C<Button>(shell, "button2").BackgroundImage);
+        }
     }
 
     [Fact]
