@@ -20,8 +20,11 @@ static class Kiosk
         mono_runtime_set_main_args(1, new[] { Path.Combine(dir, exe) });
         // Started from its folder, as the data's relative paths (theme files, images) expect.
         Directory.SetCurrentDirectory(dir);
-        // A program started anew has no message filters: drop those a previous test's program left
-        // (the Shell's activity hook), which would still hand it this test's input.
+        // A program started anew has no open forms and no message filters: close and drop those a
+        // previous test's program left (a window, the Shell's activity hook), which would still take
+        // this test's dialogs and input.
+        foreach (System.Windows.Forms.Form old in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+            old.Close();
         ((System.Collections.ArrayList)typeof(System.Windows.Forms.Application).GetField("message_filters",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
         return dir;

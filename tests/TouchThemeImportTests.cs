@@ -50,7 +50,6 @@ public class TouchThemeImportTests
     {
         List<string> titles = new List<string>();
         List<Form> seen = new List<Form>();
-        List<Form> before = Application.OpenForms.Cast<Form>().ToList();
         DateTime end = DateTime.Now.AddSeconds(30);
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
@@ -61,7 +60,7 @@ public class TouchThemeImportTests
                 CloseAll();
                 return;
             }
-            foreach (Form f in Application.OpenForms.Cast<Form>().Except(before).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!seen.Contains(f)) { seen.Add(f); titles.Add(f.Text); }
                 answer(f);

@@ -17,10 +17,7 @@ static class Config
     /// <summary>Opens the configuration program; with a theme name, creates that theme first (Create New Theme).</summary>
     public static Form1 Open(string theme = null)
     {
-        foreach (Form old in Application.OpenForms.Cast<Form>().ToArray())
-            old.Close();
         Dir = Kiosk.Install("GarralorTouchConfig.exe");
-        Directory.SetCurrentDirectory(Dir); // the shipped theme names its files relative to the program folder
         Form1 f = new Form1();
         f.Show();
         Application.DoEvents();

@@ -58,7 +58,6 @@ public class VelleTroTests
     static Form1 Open(Action setup = null)
     {
         Config.Dir = Kiosk.Install("GarralorTouchConfig.exe");
-        Directory.SetCurrentDirectory(Config.Dir);
         File.WriteAllText(File_("languages.ini"), "[EN]\nEnabled=1\n[DE]\nEnabled=0\n[FR]\nEnabled=1\n");
         MakeTheme("Alpha", 30, "EN", "FR");
         MakeTheme("Beta", 60, "EN");
