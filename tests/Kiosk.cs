@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -22,12 +24,36 @@ static class Kiosk
         Directory.SetCurrentDirectory(dir);
         // A program started anew has no open forms and no message filters: close and drop those a
         // previous test's program left (a window, the Shell's activity hook), which would still take
-        // this test's dialogs and input.
+        // this test's dialogs and input; and take the quit a previous program's Application.Exit left queued.
         foreach (System.Windows.Forms.Form old in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
             old.Close();
+        System.Windows.Forms.Application.DoEvents();
         ((System.Collections.ArrayList)typeof(System.Windows.Forms.Application).GetField("message_filters",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)).Clear();
         return dir;
+    }
+
+    /// <summary>
+    /// Whether a program file that the program under test started came up: its process runs and a window
+    /// whose title begins with the given text shows, within 30 s. That process is then ended.
+    /// </summary>
+    public static bool CameUp(string program, string title)
+    {
+        int id = 0;
+        bool shown = false;
+        for (int i = 0; i < 300 && !(id > 0 && shown); i++)
+        {
+            System.Threading.Thread.Sleep(100);
+            id = Directory.GetDirectories("/proc").Select(p => Path.GetFileName(p)).Where(p => p.All(char.IsDigit))
+                          .Where(p => { try { return File.ReadAllText("/proc/" + p + "/cmdline").Contains(program); } catch (IOException) { return false; } })
+                          .Select(int.Parse).FirstOrDefault();
+            var search = Process.Start(new ProcessStartInfo("xdotool", "search --name \"^" + title + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            shown = search.StandardOutput.ReadToEnd().Trim() != "";
+            search.WaitForExit();
+        }
+        if (id > 0)
+            Process.GetProcessById(id).Kill();
+        return id > 0 && shown;
     }
 
     static void Copy(string from, string to)

@@ -132,9 +132,6 @@ public class TouchThemeImportTests
     [Fact]
     public void WizardImportsAnOlderThemeDisabledMigratesItAndStartsTheConfigProgram()
     {
-        string config = Path.Combine(dir, "GarralorTouchConfig.exe");
-        File.WriteAllText(config, "#!/bin/sh\ntouch \"$0.ran\"\n");
-        Process.Start("chmod", "+x \"" + config + "\"").WaitForExit();
         string zip = Zip("Ocean.zip", "[Ocean]\r\nEnabled=0\r\n", "4", "3", "5000", Theme("Ocean"));
         string startup = Ini("start.ini", "Settings", "WindowsStartup");
 
@@ -153,9 +150,7 @@ public class TouchThemeImportTests
         Assert.EndsWith(@"\Swype Inc\Swype Tablet\Swype.exe", Ini("Themes/Ocean/settings.ini", "OSK", "SwypePath"));
         Assert.Equal(startup, Ini("start.ini", "Settings", "WindowsStartup"));
         Assert.False(Directory.Exists(Path.Combine(dir, "C:/temp/Themes")));
-        for (int i = 0; i < 50 && !File.Exists(config + ".ran"); i++)
-            Thread.Sleep(100);
-        Assert.True(File.Exists(config + ".ran"));
+        Assert.True(Kiosk.CameUp(Path.Combine(dir, "GarralorTouchConfig.exe"), "Garralor Touch Configuration"));
     }
 
     [Fact]

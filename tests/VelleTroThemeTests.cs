@@ -89,9 +89,8 @@ public class VelleTroThemeTests
     public void ImportStartsTheImporterAndCloses()
     {
         Form1 f = Config.Open();
-        File.Copy(Config.Program("touchthemeimport"), Path.Combine(Config.Dir, "touchthemeimport.exe"), true);
         Config.Press(f, "button45");
-        Assert.Equal(new[] { "touchthemeimport.exe " }, Config.Ran(1));
+        Assert.True(Kiosk.CameUp(Path.Combine(Config.Dir, "touchthemeimport.exe"), "Garralor Touch Theme Import Wizard"));
         Assert.True(f.IsDisposed || !f.Visible);
     }
 

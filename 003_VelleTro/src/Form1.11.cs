@@ -514,7 +514,7 @@ namespace VelleTro
         private void button45_Click(object sender, EventArgs e)
         {
             Process p1 = new Process();
-            p1.StartInfo.FileName = Application.StartupPath + "\\touchthemeimport.exe";
+            p1.StartInfo.FileName = Path.Combine(Application.StartupPath, "touchthemeimport.exe");
             p1.Start();
             // Exit is reached only if Start succeeds. A missing touchthemeimport.exe throws
             // Win32Exception and this tool stays open.

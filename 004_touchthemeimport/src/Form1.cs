@@ -307,7 +307,7 @@ namespace touchthemeimport
                                 MessageBox.Show("Your Theme was restored successfully.", "Theme restored successfully.", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 
                                 Process thinixprocess = new Process();
-                                thinixprocess.StartInfo.FileName = Application.StartupPath + "\\GarralorTouchConfig.exe";
+                                thinixprocess.StartInfo.FileName = Path.Combine(Application.StartupPath, "GarralorTouchConfig.exe");
                                 thinixprocess.Start();
                                 Application.Exit();
                             }
