@@ -317,7 +317,7 @@ public class VelleTroEditorTests
     [Fact]
     public void KioskImagesArePickedCopiedPreviewedAndSaved()
     {
-        Form1 f = Config.Open("Images");
+        Form1 f = Config.Open();
         var pickers = new[]
         {   // button, dialog, preview, text box, folder, kiosk.ini section and key
             new[] { "btnBkgnd", "ofdBkgnd", "pictureBox18", "txtBkgnd", "Backgrounds", "Screen", "Background_Path" },
@@ -328,7 +328,7 @@ public class VelleTroEditorTests
         };
         foreach (var p in pickers)
         {
-            string picture = Config.Picture(p[0] + ".png"), copy = Path.GetFullPath(Config.Theme("Images/EN/" + p[4] + "/" + p[0] + ".png"));
+            string picture = Config.Picture(p[0] + ".png"), copy = Path.GetFullPath(Config.Theme("Gloss Black/EN/" + p[4] + "/" + p[0] + ".png"));
             C<PictureBox>(f, p[2]).BackgroundImage = null;
             Config.Answer(() => Config.Press(f, p[0]), Config.Pick(C<OpenFileDialog>(f, p[1]), picture));
             Assert.True(File.Exists(copy), copy);
@@ -337,10 +337,10 @@ public class VelleTroEditorTests
         }
         Config.Save(f);
         foreach (var p in pickers)
-            Assert.Equal(C<TextBox>(f, p[3]).Text, Config.Ini("Images/EN/kiosk.ini", p[5], p[6]));
+            Assert.Equal(C<TextBox>(f, p[3]).Text, Config.Ini("Gloss Black/EN/kiosk.ini", p[5], p[6]));
 
         // A picture already in the theme is used where it is.
-        string inside = Path.GetFullPath(Config.Theme("Images/EN/Resources/button40.png"));
+        string inside = Path.GetFullPath(Config.Theme("Gloss Black/EN/Resources/button40.png"));
         Assert.Single(Config.Answer(() => Config.Press(f, "button39"), Config.Pick(C<OpenFileDialog>(f, "ofdTabBar"), inside)));
         Assert.Equal(inside, C<TextBox>(f, "txtTabBar").Text);
         // Picking the same outside file again names the image the picker is for.
@@ -353,7 +353,7 @@ public class VelleTroEditorTests
     [Fact]
     public void WelcomeAnimationWarningImageAndAupPageArePickedAndSaved()
     {
-        Form1 f = Config.Open("Welcome");
+        Form1 f = Config.Open();
         var flash = C<AxShockwaveFlashObjects.AxShockwaveFlash>(f, "axShockwaveFlash1");
         Button play = C<Button>(f, "button9");
         Config.Tick(f, "checkBox5", false);
@@ -384,12 +384,12 @@ public class VelleTroEditorTests
         Config.Answer(() => Config.Press(f, "btnaup"), Config.Pick(C<OpenFileDialog>(f, "ofdAUP"), aup));
 
         Config.Save(f);
-        Assert.Equal(movie, Config.Ini("Welcome/EN/kiosk.ini", "Welcome_Animation", "Animation_Path"));
-        Assert.Equal("1", Config.Ini("Welcome/settings.ini", "Welcome_Animation", "Enabled"));
-        Assert.Equal(warning, Config.Ini("Welcome/EN/kiosk.ini", "Warning_Message", "Image"));
-        Assert.Equal("1", Config.Ini("Welcome/EN/kiosk.ini", "Warning_Message", "Enabled"));
-        Assert.Equal(aup, Config.Ini("Welcome/EN/kiosk.ini", "AUP_Page", "AUP_Path"));
-        Assert.Equal("1", Config.Ini("Welcome/settings.ini", "AUP_Page", "Enabled"));
+        Assert.Equal(movie, Config.Ini("Gloss Black/EN/kiosk.ini", "Welcome_Animation", "Animation_Path"));
+        Assert.Equal("1", Config.Ini("Gloss Black/settings.ini", "Welcome_Animation", "Enabled"));
+        Assert.Equal(warning, Config.Ini("Gloss Black/EN/kiosk.ini", "Warning_Message", "Image"));
+        Assert.Equal("1", Config.Ini("Gloss Black/EN/kiosk.ini", "Warning_Message", "Enabled"));
+        Assert.Equal(aup, Config.Ini("Gloss Black/EN/kiosk.ini", "AUP_Page", "AUP_Path"));
+        Assert.Equal("1", Config.Ini("Gloss Black/settings.ini", "AUP_Page", "Enabled"));
     }
 
     // PIN blocks: check box, current/new/confirm boxes, button, wrong/mismatch/saved labels, settings.ini section and key.

@@ -46,6 +46,11 @@ public class VelleTroThemeTests
     {
         Form1 f = Config.Open("Ocean");
         C<ComboBox>(f, "comboBox21").SelectedItem = "Gloss Black";
+        // A button icon that the button editor put into the theme's own Icons folder.
+        string icon = Path.GetFullPath(Config.Theme("Gloss Black/EN/Icons/own.png"));
+        File.Copy(Config.Picture("own.png"), icon);
+        new IniFile(Config.Theme("Gloss Black/EN/buttons.ini")).IniWriteValue("Own", "Image", icon);
+        byte[] bytes = File.ReadAllBytes(icon);
         foreach (string mode in new[] { "button2", "button1" }) // theme files only, then with the default theme's files
         {
             Exception opening = null;
@@ -69,6 +74,14 @@ public class VelleTroThemeTests
                                                 "Ocean.new/EN/Icons/button.png", "Ocean.new/EN/Tabs/tab_active.png", "Gloss Black.new/EN/kiosk.ini" })
                     Assert.Contains("Themes/" + name, names);
             }
+        }
+        // Theme files only: the icon already in the theme keeps its bytes, in the theme and in the zip.
+        Assert.Equal(bytes, File.ReadAllBytes(icon));
+        using (var zip = Ionic.Zip.ZipFile.Read(Path.Combine(Config.Dir, "button2.zip")))
+        using (var copy = new MemoryStream())
+        {
+            zip["Themes/Gloss Black.new/EN/Icons/own.png"].Extract(copy);
+            Assert.Equal(bytes, copy.ToArray());
         }
         Assert.Equal("Tester", Config.Ini("metadata.ini", "Settings", "Author"));
         Assert.Equal("7", Config.Ini("metadata.ini", "Settings", "ThemeBuild"));

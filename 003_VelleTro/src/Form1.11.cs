@@ -217,9 +217,9 @@ namespace VelleTro
         // Overwrites an existing copy. A missing source file or destination folder raises an
         // IOException subclass, and the image is skipped. Access errors are not IOExceptions and
         // propagate.
-        System.IO.File.Copy(tabs.IniReadValue(tabRoot, "Active"), Application.StartupPath + "\\Themes\\" +
+        CopyOver(tabs.IniReadValue(tabRoot, "Active"), Application.StartupPath + "\\Themes\\" +
         selecteditem +
-        "\\" + comboBox20.SelectedItem + "\\Tabs\\" + System.IO.Path.GetFileName(tabs.IniReadValue(tabRoot, "Active")), true);
+        "\\" + comboBox20.SelectedItem + "\\Tabs\\" + System.IO.Path.GetFileName(tabs.IniReadValue(tabRoot, "Active")));
         }
         catch (System.IO.IOException)
         {
@@ -229,9 +229,9 @@ namespace VelleTro
         {
         try
         {
-        System.IO.File.Copy(tabs.IniReadValue(tabRoot, "Inactive"), Application.StartupPath + "\\Themes\\" +
+        CopyOver(tabs.IniReadValue(tabRoot, "Inactive"), Application.StartupPath + "\\Themes\\" +
         selecteditem +
-        "\\" + comboBox20.SelectedItem + "\\Tabs\\" + System.IO.Path.GetFileName(tabs.IniReadValue(tabRoot, "Inactive")), true);
+        "\\" + comboBox20.SelectedItem + "\\Tabs\\" + System.IO.Path.GetFileName(tabs.IniReadValue(tabRoot, "Inactive")));
         }
         catch (System.IO.IOException)
         {
@@ -258,10 +258,10 @@ namespace VelleTro
         {
         try
         {
-        System.IO.File.Copy(buttons.IniReadValue(currentRoot, "Image"), Application.StartupPath +
+        CopyOver(buttons.IniReadValue(currentRoot, "Image"), Application.StartupPath +
         "\\Themes\\" +
         selecteditem +
-        "\\" + comboBox20.SelectedItem + "\\Icons\\" + System.IO.Path.GetFileName(buttons.IniReadValue(currentRoot, "Image")), true);
+        "\\" + comboBox20.SelectedItem + "\\Icons\\" + System.IO.Path.GetFileName(buttons.IniReadValue(currentRoot, "Image")));
         }
         catch (System.IO.IOException)
         {
@@ -653,6 +653,16 @@ namespace VelleTro
             textBox22.Text = "";
             pictureBox10.BackgroundImage = null;
             pictureBox12.BackgroundImage = null;
+        }
+
+        /// <summary>
+        /// Copies a file over another, unless both paths (\ read as the host's separator) name the same file:
+        /// Windows refuses that copy and the file stays whole, where Mono would empty it.
+        /// </summary>
+        static void CopyOver(string source, string destination)
+        {
+            if (Path.GetFullPath(source.Replace('\\', Path.DirectorySeparatorChar)) != Path.GetFullPath(destination.Replace('\\', Path.DirectorySeparatorChar)))
+                File.Copy(source, destination, true);
         }
     }
 }
