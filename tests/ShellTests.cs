@@ -206,8 +206,15 @@ public class ShellTests : IDisposable
     }
 
     [Fact]
-    public void MashupButtonStartsMyMashupWhenInstalled()
+    public void MashupButtonShowsWhenTheThemeEnablesItAndStartsMyMashupWhenInstalled()
     {
+        Ini(Settings, "MyMashup", "Enabled", "0");
+        Open();
+        Assert.False(Get<KioskButton>("btnMashup").Visible);
+        Application.RemoveMessageFilter(Get<UserInactivityHook>("idleHook"));
+        shell.Dispose();
+
+        Ini(Settings, "MyMashup", "Enabled", "1");
         Directory.CreateDirectory(Path.Combine(dir, "Thinix/Garralor MyMashup"));
         string mashup = Script("Thinix/Garralor MyMashup/MyMashup.exe");
         Environment.SetEnvironmentVariable("ProgramFiles", dir);
@@ -219,8 +226,26 @@ public class ShellTests : IDisposable
         {
             Environment.SetEnvironmentVariable("ProgramFiles", null);
         }
+        Assert.True(Get<KioskButton>("btnMashup").Visible);
         Press(Get<KioskButton>("btnMashup"));
         Assert.Equal(new[] { "ran" }, Ran(mashup, 1));
+    }
+
+    [Fact]
+    public void TheKioskFilesPicturesShowWhereTheirNamesSay()
+    {
+        // Pictures of different widths, as the configuration program's Images page saves them; an empty key keeps the plain look.
+        var places = new[] { "Screen/Background_Path", "Kiosk_Images/TabBarBackground", "Kiosk_Images/MiniBackground", "Kiosk_Images/DDMBackground" };
+        for (int i = 0; i < places.Length; i++)
+        {
+            string picture = Path.Combine(dir, "picture" + i + ".png");
+            using (var b = new Bitmap(10 + i, 8)) b.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            Ini("Themes/Gloss Black/EN/kiosk.ini", places[i].Split('/')[0], places[i].Split('/')[1], picture);
+        }
+        Ini("Themes/Gloss Black/EN/kiosk.ini", "Kiosk_Images", "DDMButton", "");
+        Open();
+        Assert.Equal(new[] { 10, 11, 12, 13 }, new Control[] { shell, Get<Control>("panel1"), Get<MiniKiosk>("kioskmini"), Get<DropMenu>("menu") }.Select(c => c.BackgroundImage.Width));
+        Assert.Null(Get<KioskButton>("btnDDM").BackgroundImage);
     }
 
     [Fact]

@@ -22,6 +22,7 @@ namespace DrariTia
             //
             // Help
             //
+            this.Help.BackColor = System.Drawing.Color.Transparent;
             this.Help.FlatAppearance.BorderSize = 0;
             this.Help.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Help.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
@@ -33,6 +34,7 @@ namespace DrariTia
             //
             // OSK
             //
+            this.OSK.BackColor = System.Drawing.Color.Transparent;
             this.OSK.FlatAppearance.BorderSize = 0;
             this.OSK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.OSK.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
@@ -44,6 +46,7 @@ namespace DrariTia
             //
             // Volume
             //
+            this.Volume.BackColor = System.Drawing.Color.Transparent;
             this.Volume.FlatAppearance.BorderSize = 0;
             this.Volume.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Volume.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
@@ -56,6 +59,7 @@ namespace DrariTia
             // DropMenu
             //
             this.BackColor = System.Drawing.Color.FromArgb(28, 28, 28);
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(160, 120);
             this.Controls.Add(this.Help);
             this.Controls.Add(this.OSK);

@@ -108,6 +108,7 @@ namespace DrariTia
             // MiniKiosk
             //
             this.BackColor = System.Drawing.Color.FromArgb(28, 28, 28);
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(270, 106);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.button2);

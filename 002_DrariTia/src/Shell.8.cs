@@ -233,6 +233,33 @@ namespace DrariTia
             {
                 tab7.BackgroundImage = Image.FromFile(tab7InactivePath);
             }
+            // The kiosk file's pictures: the screen's background, the tab strip, the mini-kiosk's and
+            // the drop menu's backgrounds and the drop-menu button. A key that names no file keeps
+            // the plain look.
+            tabbarbackground = kiosk.IniReadValue("Kiosk_Images", "TabBarBackground");
+            ddmbtnimage = kiosk.IniReadValue("Kiosk_Images", "DDMButton");
+            if (File.Exists(backgroundRPath))
+            {
+                BackgroundImage = Image.FromFile(backgroundRPath);
+            }
+            if (File.Exists(tabbarbackground))
+            {
+                panel1.BackgroundImage = Image.FromFile(tabbarbackground);
+            }
+            if (File.Exists(kiosk.IniReadValue("Kiosk_Images", "MiniBackground")))
+            {
+                kioskmini.BackgroundImage = Image.FromFile(kiosk.IniReadValue("Kiosk_Images", "MiniBackground"));
+            }
+            if (File.Exists(kiosk.IniReadValue("Kiosk_Images", "DDMBackground")))
+            {
+                menu.BackgroundImage = Image.FromFile(kiosk.IniReadValue("Kiosk_Images", "DDMBackground"));
+            }
+            if (File.Exists(ddmbtnimage))
+            {
+                btnDDM.BackgroundImage = Image.FromFile(ddmbtnimage);
+            }
+            // The MyMashup button shows when the theme enables it.
+            btnMashup.Visible = settings.IniReadValue("MyMashup", "Enabled") == "1";
             // Each section of the dock buttons file is one dock button. Its Action is the program,
             // folder or web address the button starts.
             foreach (string section in dockbuttons.IniReadSections())

@@ -80,6 +80,7 @@ namespace DrariTia
             // panel1: the tab strip
             //
             this.panel1.BackColor = System.Drawing.Color.Transparent;
+            this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.panel1.Controls.Add(this.flowLayoutPanel1);
             this.panel1.Controls.Add(this.button12);
             this.panel1.Controls.Add(this.button11);
@@ -598,6 +599,7 @@ namespace DrariTia
             this.btnMashup.Margin = new System.Windows.Forms.Padding(0);
             this.btnMashup.Name = "btnMashup";
             this.btnMashup.Size = new System.Drawing.Size(64, 64);
+            this.btnMashup.Text = "MyMashup";
             this.btnMashup.Visible = false;
             this.btnMashup.Click += new System.EventHandler(this.btnMashup_Click);
             //
