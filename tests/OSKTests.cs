@@ -227,6 +227,28 @@ public class OSKTests : IDisposable
     }
 
     [Fact]
+    public void OpensAndHidesAgainAndAgainWhileOtherProcessesStartAndEnd()
+    {
+        // A busy machine: programs start and end all the time, also while hiding lists the processes.
+        using (Process busy = Process.Start("sh", "-c 'while true; do /bin/true; done'"))
+        {
+            try
+            {
+                for (int i = 0; i < 10; i++)
+                {
+                    Open();
+                    Click("Key_Hide");
+                    Assert.False(osk.Visible);
+                }
+            }
+            finally
+            {
+                busy.Kill();
+            }
+        }
+    }
+
+    [Fact]
     public void TheTouchToolsKeyStartsTouchToolsAndHidingClosesIt()
     {
         // Touch Tools here: a script that runs a program named TouchTools (a copy of sleep).

@@ -64,6 +64,23 @@ public class ProgramTests
     }
 
     [Fact]
+    public void SplashShowsItsTextThoughNoMessagesArePumped()
+    {
+        Kiosk.Install("DrariTia.exe");
+        var splash = new Splash();
+        splash.Show(); // as Program.Main shows it, with no message loop until the Shell runs
+        Thread.Sleep(300);
+        using (var shot = new Bitmap(splash.Width, splash.Height))
+        {
+            using (Graphics g = Graphics.FromImage(shot))
+                g.CopyFromScreen(splash.Location, Point.Empty, splash.Size);
+            // the title's white letters
+            Assert.Contains(Enumerable.Range(0, shot.Width * shot.Height), i => shot.GetPixel(i % shot.Width, i / shot.Width).GetBrightness() > 0.9f);
+        }
+        splash.Close();
+    }
+
+    [Fact]
     public void SecondStartSaysAlreadyRunning()
     {
         string dir = Kiosk.Install("DrariTia.exe");

@@ -289,8 +289,18 @@ namespace DrariTia
                 myowner.keyboardon = 0;
                 foreach (Process process2 in System.Diagnostics.Process.GetProcesses())
                 {
+                    // A process that ended since the list was taken has no name to read and is skipped.
+                    string name;
+                    try
+                    {
+                        name = process2.ProcessName;
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        continue;
+                    }
                     // Runs once for each process whose name contains "TouchTools".
-                    if (process2.ProcessName.Contains("TouchTools") == true)
+                    if (name.Contains("TouchTools") == true)
                     {
                         process2.Kill();
                     }

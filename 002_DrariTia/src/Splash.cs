@@ -9,5 +9,16 @@ namespace DrariTia
         {
             InitializeComponent();
         }
+
+        // The program shows the splash and pumps no messages until the shell runs, so the splash
+        // handles its pending paint once it becomes visible.
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (value)
+            {
+                Application.DoEvents();
+            }
+        }
     }
 }
