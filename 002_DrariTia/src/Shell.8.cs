@@ -238,6 +238,8 @@ namespace DrariTia
             // the plain look.
             tabbarbackground = kiosk.IniReadValue("Kiosk_Images", "TabBarBackground");
             ddmbtnimage = kiosk.IniReadValue("Kiosk_Images", "DDMButton");
+            string minibackground = kiosk.IniReadValue("Kiosk_Images", "MiniBackground");
+            string ddmbackground = kiosk.IniReadValue("Kiosk_Images", "DDMBackground");
             if (File.Exists(backgroundRPath))
             {
                 BackgroundImage = Image.FromFile(backgroundRPath);
@@ -246,13 +248,13 @@ namespace DrariTia
             {
                 panel1.BackgroundImage = Image.FromFile(tabbarbackground);
             }
-            if (File.Exists(kiosk.IniReadValue("Kiosk_Images", "MiniBackground")))
+            if (File.Exists(minibackground))
             {
-                kioskmini.BackgroundImage = Image.FromFile(kiosk.IniReadValue("Kiosk_Images", "MiniBackground"));
+                kioskmini.BackgroundImage = Image.FromFile(minibackground);
             }
-            if (File.Exists(kiosk.IniReadValue("Kiosk_Images", "DDMBackground")))
+            if (File.Exists(ddmbackground))
             {
-                menu.BackgroundImage = Image.FromFile(kiosk.IniReadValue("Kiosk_Images", "DDMBackground"));
+                menu.BackgroundImage = Image.FromFile(ddmbackground);
             }
             if (File.Exists(ddmbtnimage))
             {
