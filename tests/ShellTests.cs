@@ -152,15 +152,20 @@ public class ShellTests : IDisposable
     public void MiniKioskPreviewsTheTabUnderItAndHides()
     {
         Ini(Buttons, "Help Page", "Image", "Themes/Gloss Black/EN/Resources/missing.png");
+        Ini(Settings, "Tab_Mode", "Tab_4_Button_7_Name", "Web");
         Open();
         answered.Clear();
         var mini = Get<MiniKiosk>("kioskmini");
+        Func<string> shown = () => Images(n => ((Control)mini.GetType().GetField("button" + n, Any).GetValue(mini)).BackgroundImage);
         Raise(Tab(2), "OnMouseEnter", EventArgs.Empty);
         Assert.True(mini.Visible);
         Assert.Equal(new Point(Tab(2).Location.X, 42), mini.Location);
         // Web shown; Help Page's missing image blanks its slot without a message.
-        Assert.Equal("10000000", Images(n => ((Control)mini.GetType().GetField("button" + n, Any).GetValue(mini)).BackgroundImage));
+        Assert.Equal("10000000", shown());
         Assert.Empty(answered);
+        // Tab 4's slot 7 follows tab 4's own setting (tab 3's slot 7 is None).
+        Raise(Tab(4), "OnMouseEnter", EventArgs.Empty);
+        Assert.Equal("00000010", shown());
 
         var timer = Get<System.Windows.Forms.Timer>("kmtimer");
         for (int i = 0; i < 4; i++)

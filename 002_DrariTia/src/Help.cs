@@ -40,6 +40,7 @@ namespace DrariTia
             Process process = new Process();
             process.StartInfo.FileName = this.quicklink;
             process.Start();
+            process.Dispose();
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -47,6 +48,7 @@ namespace DrariTia
             Process process = new Process();
             process.StartInfo.FileName = this.userlink;
             process.Start();
+            process.Dispose();
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -59,6 +61,7 @@ namespace DrariTia
                 Process process = new Process();
                 process.StartInfo.FileName = this.supportlink;
                 process.Start();
+                process.Dispose();
             }
             else
             {
@@ -73,6 +76,7 @@ namespace DrariTia
             // FeedbackLink must already end where the ID belongs.
             process.StartInfo.FileName = this.feedbacklink + this.mybeaconid.IniReadValue("Beacon_Variables", "MYBEACONID");
             process.Start();
+            process.Dispose();
         }
 
         protected override void Dispose(bool disposing)
@@ -82,6 +86,17 @@ namespace DrariTia
                 this.components.Dispose();
             }
             base.Dispose(disposing);
+            // The pictures Help_Load loaded keep their files open until they are disposed.
+            if(disposing)
+            {
+                foreach(Control control in new Control[] { this, this.button1, this.button2, this.button3, this.button4 })
+                {
+                    if(control.BackgroundImage != null)
+                    {
+                        control.BackgroundImage.Dispose();
+                    }
+                }
+            }
         }
 
         private void Help_Load(object sender, EventArgs e)
@@ -231,6 +246,7 @@ namespace DrariTia
             Process process = new Process();
             process.StartInfo.FileName = this.legallink;
             process.Start();
+            process.Dispose();
         }
 
         public Help()

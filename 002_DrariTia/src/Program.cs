@@ -66,11 +66,12 @@ namespace DrariTia
                 {
                     Splash progress = new Splash();
                     progress.Show();
-                    // Look to see if there is an update and install it
-                    if (File.Exists("C:\\temp\\updates\\update.exe"))
+                    // Look to see if there is an update and install it. It is looked for in the
+                    // program's own folder, which only an administrator can write.
+                    if (File.Exists(Path.Combine(Application.StartupPath, "updates", "update.exe")))
                     {
                         Process update = new Process();
-                        update.StartInfo.FileName = @"C:\temp\updates\update.exe";
+                        update.StartInfo.FileName = Path.Combine(Application.StartupPath, "updates", "update.exe");
                         update.Start();
                         Application.ExitThread();
                         Application.Exit();

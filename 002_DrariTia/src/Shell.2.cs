@@ -839,6 +839,7 @@ namespace DrariTia
                 // Start returns once the process is launched. The shell does not wait for it to
                 // exit, and each click starts another instance.
                 prog.Start();
+                prog.Dispose();
             }
 
         }
@@ -854,6 +855,7 @@ namespace DrariTia
             // menu is therefore gone while help is open and stays hidden afterwards.
             menu.Visible = false;
             help.ShowDialog();
+            help.Dispose();
         }
         /// <summary>
         /// Handles the on screen keyboard button click event and calls the osk

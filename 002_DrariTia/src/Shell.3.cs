@@ -173,6 +173,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -182,11 +183,17 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 // Uses the same version test as the disable call, so revert runs only when disable
                 // ran.
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The mini preview is hidden after every non-edit press on an assigned button,
                 // including a repeat press, an empty action and a failed launch.
@@ -263,7 +270,7 @@ namespace DrariTia
                 else 
                 { 
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -330,6 +337,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -339,9 +347,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;

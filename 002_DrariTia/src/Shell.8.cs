@@ -819,7 +819,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -886,6 +886,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -895,9 +896,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
@@ -973,7 +980,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -1040,6 +1047,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -1049,9 +1057,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
@@ -1127,7 +1141,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -1194,6 +1208,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -1203,9 +1218,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
@@ -1281,7 +1302,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -1348,6 +1369,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -1357,9 +1379,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
@@ -1435,7 +1463,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -1502,6 +1530,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -1511,9 +1540,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
@@ -1589,7 +1624,7 @@ namespace DrariTia
                 else
                 {
 
-                // The disable call overwrites this value, and the revert call after the try block
+                // The disable call overwrites this value, and the revert call in the finally block
                 // needs it.
                 IntPtr oldValue = this.Handle;
                 if (version.Major == 6)
@@ -1656,6 +1691,7 @@ namespace DrariTia
                 }
                 catch (ArgumentException)
                 {
+                    MessageBox.Show("Application, File, or Folder path is not valid, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
                 }
                 catch (NotSupportedException)
                 {
@@ -1665,9 +1701,15 @@ namespace DrariTia
                 {
                     MessageBox.Show("Original File or Folder not Found, please check your shortcut.", "Button Shortcut Error", MessageBoxButtons.OK);
                 }
-
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+                }
+                finally
+                {
                 if (version.Major == 6)
                 { Wow64RevertWow64FsRedirection(oldValue); }
+                }
                 }
                 // The preview is hidden whenever a non-edit press hits an assigned button.
                 kioskmini.Visible = false;
