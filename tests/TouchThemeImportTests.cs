@@ -127,10 +127,12 @@ public class TouchThemeImportTests
         };
     }
 
-    [Fact]
-    public void WizardImportsAnOlderThemeDisabledMigratesItAndStartsTheConfigProgram()
+    [Theory]
+    [InlineData("4")]
+    [InlineData("3")]
+    public void WizardImportsAnOlderThemeDisabledMigratesItAndStartsTheConfigProgram(string major)
     {
-        string zip = Zip("Ocean.zip", "[Ocean]\r\nEnabled=0\r\n", "4", "3", "5000", Theme("Ocean"));
+        string zip = Zip("Ocean.zip", "[Ocean]\r\nEnabled=0\r\n", major, "3", "5000", Theme("Ocean"));
         string startup = Ini("start.ini", "Settings", "WindowsStartup");
 
         List<string> titles = RunMain(Wizard(zip, () => false));
@@ -151,16 +153,21 @@ public class TouchThemeImportTests
         Assert.True(Kiosk.CameUp(Path.Combine(dir, "GarralorTouchConfig.exe"), "Garralor Touch Configuration"));
     }
 
-    [Fact]
-    public void WizardRejectsAPackageOfANewerMinorVersionAndCleansUp()
+    [Theory]
+    [InlineData("4", "5", "Compatability Issue!")]
+    [InlineData("5", "0", "Compatability Issue!")]
+    [InlineData(null, null, "Import Failed")]
+    public void WizardRejectsAPackageOfANewerVersionOrABrokenOneAndCleansUp(string major, string minor, string said)
     {
         bool rejected = false;
-        string zip = Zip("Newer.zip", "[Newer]\r\nEnabled=0\r\n", "4", "5", "6000", Theme("Newer"));
+        string zip = Zip("Newer.zip", "[Newer]\r\nEnabled=0\r\n", major, minor, "6000", Theme("Newer"));
+        if (major == null)
+            File.WriteAllText(zip, "not a zip");
         Action<Form> wizard = Wizard(zip, () => rejected);
 
-        List<string> titles = RunMain(f => { if (f.Text == "Compatability Issue!") rejected = true; wizard(f); });
+        List<string> titles = RunMain(f => { if (f.Text == said) rejected = true; wizard(f); });
 
-        Assert.Equal(new[] { "Garralor Touch Theme Import Wizard", "Import Warning!!!", "Compatability Issue!" },
+        Assert.Equal(new[] { "Garralor Touch Theme Import Wizard", "Import Warning!!!", said },
                      titles.Where(t => t != "Importing Theme"));
         Assert.False(Directory.Exists(Path.Combine(dir, "C:/temp/Themes")));
         Assert.False(Directory.Exists(Path.Combine(dir, "Themes/Newer")));
@@ -171,7 +178,8 @@ public class TouchThemeImportTests
     public void SilentImportsWithoutMigrationKeepsListedThemesAndReportsAMissingZip()
     {
         new IniFile(Path.Combine(dir, "Themes/themes.ini")).IniWriteValue("Sand", "Enabled", "1");
-        string zip = Zip("Two.zip", "[Sand]\r\nEnabled=0\r\n[Ocean]\r\nEnabled=0\r\n", "4", "4", "5000",
+        // A package of a newer major version, though of a lower minor one, is restored.
+        string zip = Zip("Two.zip", "[Sand]\r\nEnabled=0\r\n[Ocean]\r\nEnabled=0\r\n", "5", "1", "5000",
                          Theme("Sand").Concat(Theme("Ocean")).ToArray());
 
         Assert.Equal(new[] { "Theme restored successfully." }, RunMain(f => Press(f, "OK"), "silent", zip));

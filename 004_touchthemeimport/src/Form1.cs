@@ -72,9 +72,10 @@ namespace touchthemeimport
                         File.Copy(oldroot + "\\" + fi.Name, newroot + "\\" + fi.Name, true);
                     }
                 }
+                // A file that can't be copied ends the import, which then says so.
                 catch (IOException ioe)
                 {
-
+                    throw;
                 }
 
                 // Now find all the subdirectories under this directory.
@@ -103,12 +104,15 @@ namespace touchthemeimport
                 Application.DoEvents();
                 Cursor.Current = Cursors.WaitCursor;
 
+                try
+                {
                 importWait.progressBar1.PerformStep();
                 using (ZipFile zip = ZipFile.Read(txtImportPath.Text))
                 {
                     foreach (ZipEntry e2 in zip)
                     {
-                        if (!IsUnderFolder(@"C:\temp\", Path.Combine(@"C:\temp\", e2.FileName)))
+                        // Only the Themes folder is extracted, and it is removed again at the end.
+                        if (!IsUnderFolder(@"C:\temp\Themes\", Path.Combine(@"C:\temp\", e2.FileName)))
                         {
                             continue;
                         }
@@ -171,9 +175,10 @@ namespace touchthemeimport
 
 
 
-                        if (Convert.ToInt32(major) <= Convert.ToInt32(touchmajor))
+                        // A theme of this version or an older one is imported, and migrated below.
+                        if (Convert.ToInt32(major) >= Convert.ToInt32(touchmajor))
                         {
-                            if (Convert.ToInt32(minor) >= Convert.ToInt32(touchminor))
+                            if (Convert.ToInt32(major) > Convert.ToInt32(touchmajor) || Convert.ToInt32(minor) >= Convert.ToInt32(touchminor))
                             {
 
                                 importFile = new StreamReader(@"C:\temp\Themes\import.ini");
@@ -280,8 +285,8 @@ namespace touchthemeimport
                                             IniFile garralorSettings = new IniFile(Application.StartupPath + "\\start.ini");
                                             garralorSettings.IniWriteValue("Settings", "WindowsStartup", "1");
                                             IniFile Kiosk = new IniFile(Application.StartupPath + "\\Themes\\" + importRoot + "\\" + settings.IniReadValue("Kiosk_Settings", "Language") + "\\kiosk.ini");
-                                            Kiosk.IniWriteValue("DropDownMenu", "RotateLock", @"C:\Program Files\Garralor\Garralor Touch\Themes\" + importRoot + "\\" + settings.IniReadValue("Kiosk_Settings", "Language") + @"\Resources\dropdownmenu_AutoRotateOff.png");
-                                            Kiosk.IniWriteValue("DropDownMenu", "RotateUnlock", @"C:\Program Files\Garralor\Garralor Touch\Themes\" + importRoot + "\\" + settings.IniReadValue("Kiosk_Settings", "Language") + @"\Resources\dropdownmenu_AutoRotateOn.png");
+                                            Kiosk.IniWriteValue("DropDownMenu", "RotateLock", Application.StartupPath + @"\Themes\" + importRoot + "\\" + settings.IniReadValue("Kiosk_Settings", "Language") + @"\Resources\dropdownmenu_AutoRotateOff.png");
+                                            Kiosk.IniWriteValue("DropDownMenu", "RotateUnlock", Application.StartupPath + @"\Themes\" + importRoot + "\\" + settings.IniReadValue("Kiosk_Settings", "Language") + @"\Resources\dropdownmenu_AutoRotateOn.png");
                                         }
                                         if (4 > Convert.ToInt32(touchminor))
                                         {
@@ -327,6 +332,23 @@ namespace touchthemeimport
                             MessageBox.Show(this, "Your Theme '" + filename + "' is not compatable with this version of Garralor Touch.", "Compatability Issue!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Directory.Delete(@"C:\temp\Themes\", true);
                         }
+                }
+                catch (Exception ex)
+                {
+                    // A missing, empty or broken archive, a version that is not a number or a file
+                    // that can't be copied ends the import here, and nothing is reported as restored.
+                    if (importFile != null)
+                    {
+                        importFile.Close();
+                    }
+                    if (Directory.Exists(Path.GetFullPath(@"C:\temp\Themes\")))
+                    {
+                        Directory.Delete(Path.GetFullPath(@"C:\temp\Themes\"), true);
+                    }
+                    Cursor.Current = Cursors.Default;
+                    importWait.Close();
+                    MessageBox.Show(this, "Your Theme could not be imported. " + ex.Message, "Import Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
             }
             else

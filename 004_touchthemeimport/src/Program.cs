@@ -27,20 +27,22 @@ namespace touchthemeimport
                 Application.Run(new Form1());
                 return;
             }
-            // args[1] is read without a length check, so "silent" with no path throws
-            // IndexOutOfRangeException.
+            // "silent" with no path is taken as a missing file.
             if (args[0] == "silent")
             {
-                if (System.IO.File.Exists(args[1]))
+                if (args.Length > 1 && System.IO.File.Exists(args[1]))
                 {//File exists
+                    try
+                    {
                     Cursor.Current = Cursors.WaitCursor;
                     using (ZipFile zip1 = ZipFile.Read(args[1]))
                     {
                         foreach (ZipEntry e in zip1)
                         {
-                            // Entries whose names resolve outside C:\temp\ are skipped, so a
-                            // crafted archive path cannot write elsewhere on disk.
-                            if (!IsInsideFolder(@"C:\temp\", Path.Combine(@"C:\temp\", e.FileName)))
+                            // Entries whose names resolve outside C:\temp\Themes\ are skipped, so a
+                            // crafted archive path cannot write elsewhere on disk, and nothing is left
+                            // in C:\temp\ once the Themes folder is removed.
+                            if (!IsInsideFolder(@"C:\temp\Themes\", Path.Combine(@"C:\temp\", e.FileName)))
                             {
                                 continue;
                             }
@@ -88,12 +90,12 @@ namespace touchthemeimport
                     IniFile inisv = new IniFile(Path.GetFullPath(@"C:\temp\Themes\metadata.ini"));
                     String strving = inisv.IniReadValue("Settings", "TouchMajorVersion");
                     String strshing = inisv.IniReadValue("Settings", "TouchMinorVersion");
-                    // Both parts are compared separately, so a package marked 3.0 is rejected by
-                    // an install at 2.5 because 5 > 0. Non-numeric or missing values make
+                    // A package of this version or a newer one is restored: the minor parts count
+                    // only when the major parts are equal. Non-numeric or missing values make
                     // Convert.ToInt32 throw.
                     if (Convert.ToInt32(strver) <= Convert.ToInt32(strving))
                     {
-                        if (Convert.ToInt32(strsh) <= Convert.ToInt32(strshing))
+                        if (Convert.ToInt32(strver) < Convert.ToInt32(strving) || Convert.ToInt32(strsh) <= Convert.ToInt32(strshing))
                         {
                             
                             sr = new StreamReader(@"C:\temp\Themes\import.ini");
@@ -173,6 +175,18 @@ namespace touchthemeimport
                         MessageBox.Show("Your Theme is not compatable with this version of Garralor Touch.", "Compatability Issue!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         System.IO.Directory.Delete(@"C:\temp\Themes\", true);
                     }
+                    }
+                    catch (Exception ex)
+                    {
+                        // A broken archive, a version that is not a number or a file that can't be
+                        // copied ends the restore here, and nothing is reported as restored.
+                        if (System.IO.Directory.Exists(Path.GetFullPath(@"C:\temp\Themes\")))
+                        {
+                            System.IO.Directory.Delete(Path.GetFullPath(@"C:\temp\Themes\"), true);
+                        }
+                        Cursor.Current = Cursors.Default;
+                        MessageBox.Show("Your Theme could not be restored. " + ex.Message, "Restore Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 else
                 {
@@ -216,8 +230,7 @@ namespace touchthemeimport
             // If the file listing fails, the subfolders of this folder are also skipped.
             if (files != null)
             {
-                // If one file copy fails with an IOException, the rest of the files in this folder
-                // are not copied, but the subfolders still are.
+                // A file copy that fails with an IOException ends the restore, which then says so.
                 try
                 {
                     foreach (FileInfo fi in files)
@@ -228,7 +241,7 @@ namespace touchthemeimport
                 }
                 catch (System.IO.IOException)
                 {
-
+                    throw;
                 }
                 subDirs = oldroot.GetDirectories();
 
