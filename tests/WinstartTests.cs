@@ -5,7 +5,7 @@ using Xunit;
 
 /// Runs Winstart.exe as the shell does, from the program folder, with the registry and the
 /// Startup folder seeded in a temporary area (Mono keeps HKLM under MONO_REGISTRY_PATH and
-/// HKCU under $HOME/.mono/registry; the "c:" drive is a folder in the working directory).
+/// HKCU under $HOME/.mono/registry; the roaming profile, Mono's ApplicationData, is $HOME/.config).
 public class WinstartTests
 {
     static string Script(string dir, string name)
@@ -26,7 +26,7 @@ public class WinstartTests
 
     static string Run(string dir, string startup)
     {
-        string stand = Path.Combine(dir, "c:/Users", System.Environment.UserName, "AppData/Roaming/Microsoft/Windows/Start Menu/Programs/Startup");
+        string stand = Path.Combine(dir, "home/.config/Microsoft/Windows/Start Menu/Programs/Startup");
         Directory.CreateDirectory(stand);
         foreach (string f in Directory.GetFiles(startup))
             File.Copy(f, Path.Combine(stand, Path.GetFileName(f)));
@@ -37,6 +37,7 @@ public class WinstartTests
         psi.EnvironmentVariables["MONO_IOMAP"] = "all";
         psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(dir, "registry");
         psi.EnvironmentVariables["HOME"] = Path.Combine(dir, "home");
+        psi.EnvironmentVariables.Remove("XDG_CONFIG_HOME");
         using (Process p = Process.Start(psi))
         {
             string output = p.StandardOutput.ReadToEnd();
@@ -60,14 +61,14 @@ public class WinstartTests
         string quoted = Script(dir, "quoted prog.sh");
         string plain = Script(dir, "plain.sh");
         string viaCmd = Script(dir, "viacmd.sh");
-        SeedRun(Path.Combine(dir, "registry/LocalMachine"), "\"" + quoted + "\" -a b");
+        SeedRun(Path.Combine(dir, "registry/LocalMachine"), "\"" + quoted + "\" -a \"b c\"");
         SeedRun(Path.Combine(dir, "home/.mono/registry/CurrentUser"), plain);
         string startup = Directory.CreateDirectory(Path.Combine(dir, "empty")).FullName;
 
         string output = Run(dir, startup);
 
-        Assert.Contains("\"" + quoted + "\"\n -a b\n\"" + plain + "\"\n", output);
-        AssertRan(quoted, "-a b");
+        Assert.Contains("\"" + quoted + "\"\n -a \"b c\"\n\"" + plain + "\"\n", output);
+        AssertRan(quoted, "-a b c");
         AssertRan(plain, "");
 
         SeedRun(Path.Combine(dir, "home/.mono/registry/CurrentUser"), viaCmd + " x y");
@@ -80,15 +81,15 @@ public class WinstartTests
     public void StartsTheStartupFolderButDesktopIni()
     {
         string dir = Kiosk.Install("Winstart.exe");
+        // The user has no Run key of their own.
         SeedRun(Path.Combine(dir, "registry/LocalMachine"), Script(dir, "lm.sh"));
-        SeedRun(Path.Combine(dir, "home/.mono/registry/CurrentUser"), Script(dir, "cu.sh"));
         string startup = Directory.CreateDirectory(Path.Combine(dir, "startup")).FullName;
         string item = Script(startup, "item.sh");
         File.WriteAllText(Path.Combine(startup, "desktop.ini"), "");
 
         string output = Run(dir, startup);
 
-        string copied = Path.Combine(dir, "c:/Users", System.Environment.UserName, "AppData/Roaming/Microsoft/Windows/Start Menu/Programs/Startup/item.sh");
+        string copied = Path.Combine(dir, "home/.config/Microsoft/Windows/Start Menu/Programs/Startup/item.sh");
         Assert.Contains(copied, output);
         Assert.DoesNotContain("desktop.ini", output);
         AssertRan(item, "");

@@ -17,13 +17,15 @@ namespace WinStartTest
             // Check for run key in Local machine registry branch
             RegistryKey rkLM = Registry.LocalMachine;
             rkLM = rkLM.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
-            string[] rkLMValue = rkLM.GetValueNames();
+            // A branch with no Run key has nothing to start.
+            string[] rkLMValue = rkLM == null ? new string[0] : rkLM.GetValueNames();
 
             foreach (string valueName in rkLMValue)
             {
                 RegistryKey rkLMSub = Registry.LocalMachine;
                 rkLMSub = rkLMSub.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\");
                 Object ob = rkLMSub.GetValue(valueName);
+                rkLMSub.Close();
                 // A missing value yields null, and ToString on it throws.
                 autorunList.Add(ob.ToString());
             }
@@ -31,13 +33,14 @@ namespace WinStartTest
             // Check for run key in current user registry branch
             RegistryKey rkCU = Registry.CurrentUser;
             rkCU = rkCU.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
-            string[] rkCUValue = rkCU.GetValueNames();
+            string[] rkCUValue = rkCU == null ? new string[0] : rkCU.GetValueNames();
 
             foreach (string valueName in rkCUValue)
             {
                 RegistryKey rkCUSub = Registry.CurrentUser;
                 rkCUSub = rkCUSub.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\");
                 Object ob = rkCUSub.GetValue(valueName);
+                rkCUSub.Close();
                 autorunList.Add(ob.ToString());
             }
 
@@ -47,9 +50,9 @@ namespace WinStartTest
                 if (item.StartsWith("\""))
                 {
                     // Splitting a value that starts with a quote gives an empty first element, the
-                    // quoted path at index 1 and the rest of the line at index 2. For "\"C:\\a
-                    // b\\x.exe\" /s" this yields "", "C:\\a b\\x.exe", " /s".
-                    string[] strPath = item.Split(new Char[] { '"' }, 20);
+                    // quoted path at index 1 and the rest of the line, quotes and all, at index 2.
+                    // For "\"C:\\a b\\x.exe\" /s" this yields "", "C:\\a b\\x.exe", " /s".
+                    string[] strPath = item.Split(new Char[] { '"' }, 3);
                     // Index 2 exists even with no arguments, because the closing quote still
                     // leaves an empty tail. A value with no closing quote gives only two elements
                     // and this index throws.
@@ -62,6 +65,7 @@ namespace WinStartTest
                         toStart.StartInfo.FileName = filePath.Trim('"');
                         toStart.StartInfo.Arguments = strPath[2];
                         toStart.Start();
+                        toStart.Dispose();
                         Console.WriteLine(filePath);
                         Console.WriteLine(strPath[2]);
                     }
@@ -71,6 +75,7 @@ namespace WinStartTest
                         Process toStart = new Process();
                         toStart.StartInfo.FileName = filePath.Trim('"');
                         toStart.Start();
+                        toStart.Dispose();
                         Console.WriteLine(filePath);
                     }
                 }
@@ -80,6 +85,7 @@ namespace WinStartTest
                     Process toStart = new Process();
                     toStart.StartInfo.FileName = filePath.Trim('"');
                     toStart.Start();
+                    toStart.Dispose();
                     Console.WriteLine(filePath);
                 }
                 else
@@ -91,6 +97,7 @@ namespace WinStartTest
                     toStart.StartInfo.FileName = "cmd.exe";
                     toStart.StartInfo.Arguments = "/C " + filePath;
                     toStart.Start();
+                    toStart.Dispose();
                     Console.WriteLine(filePath);
                 }
             }
@@ -99,7 +106,7 @@ namespace WinStartTest
             if (NTVersion.Major >= 6)
             {
                 // Invoke Start Menu Startup Folder Items for NT 6.0 and later
-                string sPath = "c:\\Users\\" + System.Environment.UserName + "\\AppData\\Roaming\\Microsoft\\Windows\\Start Menu\\Programs\\Startup\\";
+                string sPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Microsoft\\Windows\\Start Menu\\Programs\\Startup\\";
                 sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
                 // Only files directly in the folder are listed, and a missing folder throws.
                 string[] sy_Menu = Directory.GetFiles(sPath);
@@ -113,6 +120,7 @@ namespace WinStartTest
                         Process toStart = new Process();
                         toStart.StartInfo.FileName = exePath;
                         toStart.Start();
+                        toStart.Dispose();
                         Console.WriteLine(exePath);
                     }
                 }
@@ -120,7 +128,7 @@ namespace WinStartTest
             else if (NTVersion.Major <= 5)
             {
                 // Invoke Start Menu Startup Folder Items for NT 5.x and earlier
-                string sPath = "c:\\Documents and Settings\\" + System.Environment.UserName + "\\Start Menu\\Programs\\Startup\\";
+                string sPath = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\";
                 sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
                 string[] sy_Menu = Directory.GetFiles(sPath);
 
@@ -131,6 +139,7 @@ namespace WinStartTest
                         Process toStart = new Process();
                         toStart.StartInfo.FileName = exePath;
                         toStart.Start();
+                        toStart.Dispose();
                         Console.WriteLine(exePath);
                     }
                 }
