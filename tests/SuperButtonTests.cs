@@ -59,8 +59,25 @@ public class SuperButtonTests : IDisposable
     public void PictureFileTileShowsThePicture()
     {
         Assert.Equal(Red.ToArgb(), Picture(Draw("", Path.Combine(dir, "DropInfoExample.png"))).ToArgb());
-        // A missing picture file leaves the caption alone, without a picture.
+        // A missing picture file leaves the caption alone, without a picture; so does a file that is no picture.
         Assert.NotEqual(255, Picture(Draw("", Path.Combine(dir, "missing.png"))).A);
+        Assert.NotEqual(255, Picture(Draw("", Path.Combine(dir, "DropInfoExample.txt"))).A);
+    }
+
+    [Fact]
+    public void ARepaintReleasesThePictureOrIconBitmapItReplaces()
+    {
+        var myimage = typeof(SuperButton).GetField("myimage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        foreach (SuperButton tile in new[] { new SuperButton { mybuttonimage = Path.Combine(dir, "DropInfoExample.png") },
+                                             new SuperButton { action = Path.Combine(dir, "DropInfoExample.exe") } })
+        using (Bitmap b = new Bitmap(128, 128))
+        {
+            tile.Size = new Size(128, 128);
+            tile.DrawToBitmap(b, new Rectangle(0, 0, 128, 128));
+            Image first = (Image)myimage.GetValue(tile);
+            tile.DrawToBitmap(b, new Rectangle(0, 0, 128, 128));
+            Assert.Throws<ArgumentException>(() => first.Width);
+        }
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
 namespace DropInfo
@@ -364,10 +365,16 @@ namespace DropInfo
                         {
                             Icon iconFromFile = GetIcon(action);
                             // ToBitmap copies the icon into a new Bitmap, kept in myimage for the
-                            // draw below and for later paints. A null icon throws
-                            // NullReferenceException here, which the outer catch turns into the
-                            // stock picture.
-                            myimage = iconFromFile.ToBitmap();
+                            // draw below and for later paints; the icon and the bitmap it replaces
+                            // are disposed. A null icon throws NullReferenceException here, which
+                            // the outer catch turns into the stock picture.
+                            Image iconImage = iconFromFile.ToBitmap();
+                            iconFromFile.Dispose();
+                            if (myimage != null)
+                            {
+                                myimage.Dispose();
+                            }
+                            myimage = iconImage;
 
 
                         }
@@ -378,7 +385,13 @@ namespace DropInfo
                             // out 256-wide frames; all other targets get the same result as from
                             // GetIcon.
                             Icon iconFromFile1 = GetSmallerIcon(action);
-                            myimage = iconFromFile1.ToBitmap();
+                            Image iconImage = iconFromFile1.ToBitmap();
+                            iconFromFile1.Dispose();
+                            if (myimage != null)
+                            {
+                                myimage.Dispose();
+                            }
+                            myimage = iconImage;
                         }
                     }
                 }
@@ -418,13 +431,22 @@ namespace DropInfo
                     try
                     {
                         // The file is loaded again on every paint, and Image.FromFile keeps it
-                        // open for as long as the Image lives. Only FileNotFoundException is
-                        // absorbed here. In that case myimage keeps its earlier value, or stays
-                        // null and the outer catch runs.
-                        myimage = Image.FromFile(mybuttonimage);
+                        // open for as long as the Image lives, so the picture it replaces is
+                        // disposed. A missing, unreadable or non-picture file is absorbed here. In
+                        // that case myimage keeps its earlier value, or stays null and the outer
+                        // catch runs.
+                        Image picture = Image.FromFile(mybuttonimage);
+                        if (myimage != null)
+                        {
+                            myimage.Dispose();
+                        }
+                        myimage = picture;
 
                     }
-                    catch (FileNotFoundException)
+                    catch (IOException)
+                    {
+                    }
+                    catch (OutOfMemoryException)
                     {
                     }
 
@@ -649,6 +671,10 @@ namespace DropInfo
                     }
                 }
             }
+            lg.Dispose();
+            caldato.Dispose();
+            p.Dispose();
+            stringFormat.Dispose();
             e.Dispose();
         }
         private Icon GetIcon(string myfilename)
@@ -4313,7 +4339,8 @@ namespace DropInfo
             }
         }
         /// <summary>
-        /// Draws img into a size×size bitmap and returns it as an Icon. With keepAspectRatio, a
+        /// Draws img into a size×size bitmap, disposes img, and returns the bitmap as an Icon that
+        /// the caller owns. With keepAspectRatio, a
         /// non-square picture is letterboxed and centred. Without it, or for a square picture, the
         /// picture fills the whole square. size must be at least 1, because new Bitmap rejects a
         /// side of 0.
@@ -4361,10 +4388,19 @@ namespace DropInfo
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             g.DrawImage(img, x, y, w, h);
             g.Flush();
+            g.Dispose();
+            img.Dispose();
             // GetHicon creates a native icon handle. Icon.FromHandle wraps that handle without
-            // taking ownership of it, so disposing the returned Icon does not destroy the handle.
-            return Icon.FromHandle(b.GetHicon());
+            // taking ownership of it, so the icon returned is a copy that owns its own handle, and
+            // this one is destroyed.
+            IntPtr hicon = b.GetHicon();
+            Icon icon = (Icon)Icon.FromHandle(hicon).Clone();
+            DestroyIcon(hicon);
+            b.Dispose();
+            return icon;
         }
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
         private int GetIconBitDepth(Icon icon)
         {
             // A null icon is rejected with ArgumentNullException before any stream work.
@@ -4460,6 +4496,7 @@ namespace DropInfo
 
             // Draw outline
             gfx.DrawPath(DrawPen, gfxPath);
+            gfxPath.Dispose();
         }
         /// <summary>
         /// Reads the default value of HKEY_CLASSES_ROOT\HTTP\shell\open\command, lower-cases it,
@@ -4502,6 +4539,11 @@ namespace DropInfo
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            // The picture kept from the last paint.
+            if (disposing && (myimage != null))
+            {
+                myimage.Dispose();
             }
             base.Dispose(disposing);
         }
