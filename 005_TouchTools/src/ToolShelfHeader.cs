@@ -66,6 +66,12 @@ public class ToolShelfHeader : TableLayoutPanel
 			{
 				this.components.Dispose();
 			}
+			// The timers are not in components, so they are stopped and released here.
+			if (disposing)
+			{
+				myuptimer.Dispose();
+				mydowntimer.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 
@@ -616,7 +622,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (mylbuttonclicked != "" && System.IO.File.Exists(mylbuttonclicked))
 			{
+				Image old = leftbutton.BackgroundImage;
 				leftbutton.BackgroundImage = System.Drawing.Image.FromFile(mylbuttonclicked);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
@@ -624,7 +635,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (mylbuttonbackground != "" && System.IO.File.Exists(mylbuttonbackground))
 			{
+				Image old = leftbutton.BackgroundImage;
 				leftbutton.BackgroundImage = System.Drawing.Image.FromFile(mylbuttonbackground);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
@@ -632,7 +648,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (mylbuttonhover != "" && System.IO.File.Exists(mylbuttonhover))
 			{
+				Image old = leftbutton.BackgroundImage;
 				leftbutton.BackgroundImage = System.Drawing.Image.FromFile(mylbuttonhover);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
@@ -730,7 +751,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (myrbuttonclicked != "" && System.IO.File.Exists(myrbuttonclicked))
 			{
+				Image old = rightbutton.BackgroundImage;
 				rightbutton.BackgroundImage = System.Drawing.Image.FromFile(myrbuttonclicked);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
@@ -738,7 +764,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (myrbuttonbackground != "" && System.IO.File.Exists(myrbuttonbackground))
 			{
+				Image old = rightbutton.BackgroundImage;
 				rightbutton.BackgroundImage = System.Drawing.Image.FromFile(myrbuttonbackground);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
@@ -746,7 +777,12 @@ public class ToolShelfHeader : TableLayoutPanel
 		{
 			if (myrbuttonhover != "" && System.IO.File.Exists(myrbuttonhover))
 			{
+				Image old = rightbutton.BackgroundImage;
 				rightbutton.BackgroundImage = System.Drawing.Image.FromFile(myrbuttonhover);
+				if (old != null)
+				{
+					old.Dispose();
+				}
 			}
 		}
 
