@@ -307,8 +307,11 @@ public class VelleTroEditorTests
         Config.Press(f, "button49");
         C<ComboBox>(f, "cbTabName").SelectedItem = "Shop";
         Assert.Equal(Path.GetFullPath(folder + "shop-on.png"), C<TextBox>(f, "textBox19").Text);
+        Image shown = C<PictureBox>(f, "pictureBox10").BackgroundImage;
+        C<TextBox>(f, "textBox22").Text = folder + "shop"; // a path still being typed
         Config.Press(f, "button38");
         Assert.Null(C<PictureBox>(f, "pictureBox10").BackgroundImage);
+        Assert.Throws<ArgumentException>(() => shown.Width); // disposed, so an overwrite can replace its file
         seen = Config.Answer(() => Config.Press(f, "button41"), Config.Ok);
         Assert.StartsWith("Tab Changed Successfully", seen.Single());
         Assert.Equal("", Config.Ini("TabEd/EN/tabs.ini", "Shop", "Active"));
@@ -329,6 +332,8 @@ public class VelleTroEditorTests
         foreach (var p in pickers)
         {
             string picture = Config.Picture(p[0] + ".png"), copy = Path.GetFullPath(Config.Theme("Gloss Black/EN/" + p[4] + "/" + p[0] + ".png"));
+            C<TextBox>(f, p[3]).Text = "";
+            Config.Answer(() => Config.Press(f, p[0])); // Cancel with the path box empty
             C<PictureBox>(f, p[2]).BackgroundImage = null;
             Config.Answer(() => Config.Press(f, p[0]), Config.Pick(C<OpenFileDialog>(f, p[1]), picture));
             Assert.True(File.Exists(copy), copy);
@@ -346,6 +351,12 @@ public class VelleTroEditorTests
         // Picking the same outside file again names the image the picker is for.
         var seen = Config.Answer(() => Config.Press(f, "button43"), Config.Pick(C<OpenFileDialog>(f, "ofdMMenu"), Path.Combine(Config.Dir, "pictures", "button43.png")), Config.Ok);
         Assert.Contains("The Drop Down Menu Background Image you selected is already included", seen[1]);
+        // A newer picture of that name overwrites the shown one, whose image is disposed first.
+        Image shown = C<PictureBox>(f, "pbMMenu").BackgroundImage;
+        File.SetLastWriteTime(Path.Combine(Config.Dir, "pictures", "button43.png"), DateTime.Now.AddMinutes(1));
+        Config.Answer(() => Config.Press(f, "button43"), Config.Pick(C<OpenFileDialog>(f, "ofdMMenu"), Path.Combine(Config.Dir, "pictures", "button43.png")), Config.Ok);
+        Assert.Throws<ArgumentException>(() => shown.Width);
+        Assert.Equal(8, C<PictureBox>(f, "pbMMenu").BackgroundImage.Width);
         seen = Config.Answer(() => Config.Press(f, "btnMButton"), Config.Pick(C<OpenFileDialog>(f, "ofdMButton"), Path.Combine(Config.Dir, "pictures", "btnMButton.png")), Config.Ok);
         Assert.Contains("The Menu Button Image you selected is already included", seen[1]);
     }

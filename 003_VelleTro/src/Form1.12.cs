@@ -45,10 +45,12 @@ namespace VelleTro
                         if (MessageBox.Show("A file with the same name already exists. Click OK to overwrite. Click Cancel to cancel.", "File already Exists", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                         {
                             txtMKMenu.Text = "";
+                            Image old = pbMKMenu.BackgroundImage;
                             pbMKMenu.BackgroundImage = pbMKMenu.ErrorImage;
-                            // Image.FromFile keeps its file open while the Image is alive. The old
-                            // picture is dropped from the box, and a collection is forced, before
-                            // the same path is overwritten below.
+                            // Image.FromFile keeps its file open until the Image is disposed. The
+                            // old picture is dropped from the box and disposed before the same
+                            // path is overwritten below.
+                            if (old != null && old != pbMKMenu.ErrorImage) old.Dispose();
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMKMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMKMenu.SafeFileName, true);
@@ -72,9 +74,15 @@ namespace VelleTro
             }
             else
             {
-                // Cancel restores the previous path and reloads that image from disk.
+                // Cancel restores the previous path and reloads that image from disk, unless the
+                // path is empty.
                 txtMKMenu.Text = lastimg;
-                pbMKMenu.BackgroundImage = Image.FromFile(lastimg);
+                if (lastimg != "")
+                {
+                    Image old = pbMKMenu.BackgroundImage;
+                    pbMKMenu.BackgroundImage = Image.FromFile(lastimg);
+                    if (old != null && old != pbMKMenu.ErrorImage) old.Dispose();
+                }
 
             }
         }
@@ -106,9 +114,11 @@ namespace VelleTro
                         if (MessageBox.Show("A file with the same name already exists. Click OK to overwrite. Click Cancel to cancel.", "File already Exists", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                         {
                             txtMMenu.Text = "";
+                            Image old = pbMMenu.BackgroundImage;
                             pbMMenu.BackgroundImage = pbMMenu.ErrorImage;
                             // The file is held open by the Image loaded into pbMMenu, so that
-                            // image is let go and collected before the copy replaces the file.
+                            // image is let go and disposed before the copy replaces the file.
+                            if (old != null && old != pbMMenu.ErrorImage) old.Dispose();
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMMenu.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMMenu.SafeFileName, true);
@@ -131,7 +141,12 @@ namespace VelleTro
             else
             {
                 txtMMenu.Text = lastimg;
-                pbMMenu.BackgroundImage = Image.FromFile(lastimg);
+                if (lastimg != "")
+                {
+                    Image old = pbMMenu.BackgroundImage;
+                    pbMMenu.BackgroundImage = Image.FromFile(lastimg);
+                    if (old != null && old != pbMMenu.ErrorImage) old.Dispose();
+                }
 
 
             }
@@ -258,9 +273,11 @@ namespace VelleTro
                         if (MessageBox.Show("A file with the same name already exists. Click OK to overwrite. Click Cancel to cancel.", "File already Exists", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                         {
                             txtMButton.Text = "";
+                            Image old = pbMButton.BackgroundImage;
                             pbMButton.BackgroundImage = pbMButton.ErrorImage;
                             // The file is held open by the Image in pbMButton, so that image is
-                            // released and collected before the overwriting copy.
+                            // released and disposed before the overwriting copy.
+                            if (old != null && old != pbMButton.ErrorImage) old.Dispose();
                             GC.Collect();
                             Application.DoEvents();
                             File.Copy(ofdMButton.FileName, System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdMButton.SafeFileName, true);
@@ -284,7 +301,12 @@ namespace VelleTro
             else
             {
                 txtMButton.Text = lastimg;
-                pbMButton.BackgroundImage = Image.FromFile(lastimg);
+                if (lastimg != "")
+                {
+                    Image old = pbMButton.BackgroundImage;
+                    pbMButton.BackgroundImage = Image.FromFile(lastimg);
+                    if (old != null && old != pbMButton.ErrorImage) old.Dispose();
+                }
 
 
             }

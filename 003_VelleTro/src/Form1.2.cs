@@ -215,11 +215,13 @@ namespace VelleTro
                     else if (MessageBox.Show("A file with the same name already exists. Click OK to overwrite. Click Cancel to cancel.", "File already Exists", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                     {
                         // The preview may be showing the very file about to be overwritten, and
-                        // Image.FromFile keeps its file open until the Image is disposed. Dropping
-                        // the reference here, then collecting and pumping messages, is meant to
-                        // let that handle go before File.Copy replaces the file.
+                        // Image.FromFile keeps its file open until the Image is disposed. The
+                        // preview is dropped and disposed here, so that handle is let go before
+                        // File.Copy replaces the file.
                         this.txtBkgnd.Text = "";
+                        Image old = this.pictureBox18.BackgroundImage;
                         this.pictureBox18.BackgroundImage = this.pictureBox18.ErrorImage;
+                        if (old != null && old != this.pictureBox18.ErrorImage) old.Dispose();
                         GC.Collect();
                         Application.DoEvents();
                         // Overwrite must be true here because the destination is known to exist.
@@ -238,9 +240,14 @@ namespace VelleTro
             else
             {
                 // Cancel reloads the picture from the previous path rather than keeping the
-                // existing Image object.
+                // existing Image object, which is disposed. An empty path has nothing to reload.
                 this.txtBkgnd.Text = text;
-                this.pictureBox18.BackgroundImage = Image.FromFile(text);
+                if (text != "")
+                {
+                    Image old = this.pictureBox18.BackgroundImage;
+                    this.pictureBox18.BackgroundImage = Image.FromFile(text);
+                    if (old != null && old != this.pictureBox18.ErrorImage) old.Dispose();
+                }
             }
         }
 

@@ -324,14 +324,24 @@ namespace VelleTro
 
 		private void textBox22_TextChanged(object sender, System.EventArgs e)
 		{
+            System.Drawing.Image old = pictureBox12.BackgroundImage;
             if (textBox22.Text == "")
             {
                 pictureBox12.BackgroundImage = null;
             }
             else
             {
-                pictureBox12.BackgroundImage = System.Drawing.Image.FromFile(textBox22.Text);
+                // A missing file, or a path still being typed, leaves the previous preview.
+                try
+                {
+                    pictureBox12.BackgroundImage = System.Drawing.Image.FromFile(textBox22.Text);
+                }
+                catch (FileNotFoundException)
+                {
+                }
             }
+            // A replaced preview is disposed, which closes the file Image.FromFile kept open.
+            if (old != null && old != pictureBox12.BackgroundImage) old.Dispose();
 					
 		}
 
@@ -358,6 +368,7 @@ namespace VelleTro
 
         private void txtLarge_TextChanged(object sender, EventArgs e)
         {
+            System.Drawing.Image old = pbBtnLarge.BackgroundImage;
             if (txtLarge.Text == "")
             {
                 pbBtnLarge.BackgroundImage = null;
@@ -377,6 +388,8 @@ namespace VelleTro
                 }
 
             }
+            // A replaced preview is disposed, which closes the file Image.FromFile kept open.
+            if (old != null && old != pbBtnLarge.BackgroundImage) old.Dispose();
         }
 
         private void btnLarge_Click(object sender, EventArgs e)
@@ -421,11 +434,10 @@ namespace VelleTro
                             {
                                 txtLarge.Text = "";
 
-                                // Image.FromFile keeps its file open for as long as the image
-                                // lives. Clearing the text drops the preview through
-                                // txtLarge_TextChanged, and the collect and DoEvents give that
-                                // image a chance to release the file before the copy below
-                                // overwrites it.
+                                // Image.FromFile keeps its file open until the image is
+                                // disposed. Clearing the text drops and disposes the preview
+                                // through txtLarge_TextChanged, which releases the file before
+                                // the copy below overwrites it.
                                 GC.Collect();
                                 System.Windows.Forms.Application.DoEvents();
 

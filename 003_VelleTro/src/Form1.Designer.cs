@@ -26,7 +26,7 @@ namespace VelleTro
                 {
                     pictureBox10.BackgroundImage = null;                 
                 }
-                else
+                else if (System.IO.File.Exists(tabs.IniReadValue(etabname, "Active")))
                 {
                     pictureBox10.BackgroundImage = System.Drawing.Image.FromFile(tabs.IniReadValue(etabname, "Active"));
                 }
@@ -35,7 +35,7 @@ namespace VelleTro
                 {
                     pictureBox12.BackgroundImage = null;
                 }
-                else
+                else if (System.IO.File.Exists(tabs.IniReadValue(etabname, "Inactive")))
                 {
                     pictureBox12.BackgroundImage = System.Drawing.Image.FromFile(tabs.IniReadValue(etabname, "Inactive"));                 
                 }
@@ -74,7 +74,7 @@ namespace VelleTro
                 {
                     pictureBox10.BackgroundImage = null;
                 }
-                else
+                else if (System.IO.File.Exists(tabs.IniReadValue(etabname, "Active")))
                 {
                     pictureBox10.BackgroundImage = System.Drawing.Image.FromFile(tabs.IniReadValue(etabname, "Active"));
                 }
@@ -83,7 +83,7 @@ namespace VelleTro
                 {
                     pictureBox12.BackgroundImage = null;
                 }
-                else
+                else if (System.IO.File.Exists(tabs.IniReadValue(etabname, "Inactive")))
                 {
                     pictureBox12.BackgroundImage = System.Drawing.Image.FromFile(tabs.IniReadValue(etabname, "Inactive"));
                 }
@@ -557,14 +557,24 @@ namespace VelleTro
 
         private void textBox19_TextChanged(object sender, EventArgs e)
         {
+            System.Drawing.Image old = pictureBox10.BackgroundImage;
             if (textBox19.Text == "")
             {
                 pictureBox10.BackgroundImage = null;
             }
             else
             {
-                pictureBox10.BackgroundImage = System.Drawing.Image.FromFile(textBox19.Text);
+                // A missing file, or a path still being typed, leaves the previous preview.
+                try
+                {
+                    pictureBox10.BackgroundImage = System.Drawing.Image.FromFile(textBox19.Text);
+                }
+                catch (System.IO.FileNotFoundException)
+                {
+                }
             }
+            // A replaced preview is disposed, which closes the file Image.FromFile kept open.
+            if (old != null && old != pictureBox10.BackgroundImage) old.Dispose();
         }
 
         private void button38_Click(object sender, EventArgs e)
@@ -617,7 +627,9 @@ namespace VelleTro
                         if (MessageBox.Show("A file with the same name already exists. Click OK to overwrite. Click Cancel to cancel.", "File already Exists", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                         {
                             txtTabBar.Text = "";
+                            System.Drawing.Image old = pbtabbar.BackgroundImage;
                             pbtabbar.BackgroundImage = pbtabbar.ErrorImage;
+                            if (old != null && old != pbtabbar.ErrorImage) old.Dispose();
                             System.GC.Collect();
                             System.Windows.Forms.Application.DoEvents();
                             System.IO.File.Copy(ofdTabBar.FileName, Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\" + ofdTabBar.SafeFileName, true);
@@ -636,6 +648,7 @@ namespace VelleTro
             else
             {
                 txtTabBar.Text = tempTABA;
+                System.Drawing.Image old = pbtabbar.BackgroundImage;
                 if (tempTABA == "")
                 {
                     pbtabbar.BackgroundImage = null;
@@ -644,6 +657,7 @@ namespace VelleTro
                 {
                     pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(tempTABA);
                 }
+                if (old != null && old != pbtabbar.ErrorImage) old.Dispose();
             }
         }
     }
