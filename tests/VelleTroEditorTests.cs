@@ -270,6 +270,13 @@ public class VelleTroEditorTests
         seen = Config.Answer(() => Config.Press(f, "button48"), Config.Ok);
         Assert.Contains("'Beta' Button Changed Successfully", string.Join("|", seen));
         Assert.Equal("three", Config.Ini(buttons, "Beta", "Arguments"));
+
+        // Edit with the first button's picture gone warns and still fills its fields.
+        File.WriteAllText(Config.Theme(buttons), "[Gone]\nImage=" + icons + "gone.png\nAction=/bin/false\n" + File.ReadAllText(Config.Theme(buttons)));
+        f = Config.Reopen(f);
+        seen = Config.Answer(() => Config.Press(f, "button47"), Config.Ok);
+        Assert.Equal("Missing Image File: Missing Image File, please check the path and if the image exists", seen.Single());
+        Assert.Equal("/bin/false", C<TextBox>(f, "txtAction").Text);
     }
 
     [Fact]

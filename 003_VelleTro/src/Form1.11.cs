@@ -548,9 +548,16 @@ namespace VelleTro
                 if (buttons.IniReadValue(ebuttonname, "Image") != "")
                 {
                     // Image.FromFile keeps the file locked until the image is disposed. A missing
-                    // file throws FileNotFoundException, which is not caught here.
-                    pbBtnLarge.BackgroundImage = Image.FromFile(
-                    buttons.IniReadValue(ebuttonname, "Image"));
+                    // file is reported, and the fields are still filled.
+                    try
+                    {
+                        pbBtnLarge.BackgroundImage = Image.FromFile(
+                        buttons.IniReadValue(ebuttonname, "Image"));
+                    }
+                    catch (FileNotFoundException)
+                    {
+                        System.Windows.Forms.MessageBox.Show("Missing Image File, please check the path and if the image exists", "Missing Image File", System.Windows.Forms.MessageBoxButtons.OK);
+                    }
                     // Action and Arguments are loaded only when the button has an image;
                     // otherwise they stay cleared.
                     txtLarge.Text = buttons.IniReadValue(ebuttonname, "Image");
