@@ -51,6 +51,11 @@ public class VelleTroThemeTests
         File.Copy(Config.Picture("own.png"), icon);
         new IniFile(Config.Theme("Gloss Black/EN/buttons.ini")).IniWriteValue("Own", "Image", icon);
         byte[] bytes = File.ReadAllBytes(icon);
+        // Of two default-theme files in a folder, Ocean already has the one listed first.
+        string extra = Directory.CreateDirectory(Config.Theme("Gloss Black/EN/Extra")).FullName, ours = Directory.CreateDirectory(Config.Theme("Ocean/EN/Extra")).FullName;
+        File.WriteAllText(Path.Combine(extra, "a.txt"), "a");
+        File.WriteAllText(Path.Combine(extra, "b.txt"), "b");
+        File.Copy(Directory.GetFiles(extra)[0], Path.Combine(ours, Path.GetFileName(Directory.GetFiles(extra)[0])));
         foreach (string mode in new[] { "button2", "button1" }) // theme files only, then with the default theme's files
         {
             Exception opening = null;
@@ -75,6 +80,7 @@ public class VelleTroThemeTests
                     Assert.Contains("Themes/" + name, names);
             }
         }
+        Assert.Equal(2, Directory.GetFiles(ours).Length); // the export with the default theme's files adds the other
         // Theme files only: the icon already in the theme keeps its bytes, in the theme and in the zip.
         Assert.Equal(bytes, File.ReadAllBytes(icon));
         using (var zip = Ionic.Zip.ZipFile.Read(Path.Combine(Config.Dir, "button2.zip")))

@@ -631,17 +631,17 @@ namespace VelleTro
             // If the files cannot be listed, the subfolders are skipped as well.
             if (files != null)
             {
-                try
+                foreach (System.IO.FileInfo fi in files)
                 {
-                    foreach (System.IO.FileInfo fi in files)
+                    try
                     {
-                        // Existing files are not overwritten. The IOException this raises ends the
-                        // file loop for this folder, but its subfolders are still copied.
+                        // Existing files are not overwritten. The IOException this raises skips
+                        // only that file; the other files and the subfolders are still copied.
                         System.IO.File.Copy(oldroot + "\\" + fi.Name, newroot + "\\" + fi.Name, false);
                     }
+                    catch (System.IO.IOException)
+                    { }
                 }
-                catch (System.IO.IOException)
-                { }
                 subDirs = oldroot.GetDirectories();
                 foreach (System.IO.DirectoryInfo dirInfo in subDirs)
                 {
