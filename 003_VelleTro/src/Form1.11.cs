@@ -175,6 +175,7 @@ namespace VelleTro
         zip.AddFile(Application.StartupPath + "\\Themes\\import.ini", "Themes\\");
         // The zip is written next to the executable, named from zipfilename.
         zip.Save(Application.StartupPath + "\\" + zipfilename + ".zip");
+        zip.Dispose();
         form.progressBar1.PerformStep();
         form.Close();
 
@@ -497,6 +498,7 @@ namespace VelleTro
         zip.AddFile(Application.StartupPath + "\\Themes\\import.ini", "Themes\\");
 
         zip.Save(Application.StartupPath + "\\" + zipfilename + ".zip");
+        zip.Dispose();
         form.progressBar1.PerformStep();
         form.Close();
 

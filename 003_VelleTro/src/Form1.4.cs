@@ -1097,6 +1097,7 @@ namespace VelleTro
             txtAnimation.Text = "";
             string file = ofdFlash.FileName;
             txtAnimation.Text = file;
+            Image old = button9.Image;
             // An empty FileName restores the saved path and replays that movie, so the preview
             // always shows whatever txtAnimation holds.
             if (txtAnimation.Text == "")
@@ -1116,6 +1117,8 @@ namespace VelleTro
                 axShockwaveFlash1.Play();
                 button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
+            // The icon replaced is disposed.
+            if (old != null) old.Dispose();
 
 
         }
@@ -1123,7 +1126,8 @@ namespace VelleTro
         private void button9_Click_1(object sender, EventArgs e)
         {
             // A single button toggles play and stop. Its icon is swapped each time so it shows the
-            // opposite action.
+            // opposite action, and the icon replaced is disposed.
+            Image old = button9.Image;
             if (axShockwaveFlash1.Playing)
             {
                 axShockwaveFlash1.Stop();
@@ -1137,6 +1141,7 @@ namespace VelleTro
                 axShockwaveFlash1.Play();
                 button9.Image = Image.FromFile(Path.GetFullPath(Application.StartupPath + "\\Themes\\Gloss Black\\EN\\Resources\\PauseHS.png"));
             }
+            if (old != null) old.Dispose();
         }
 
         private void button11_Click_1(object sender, EventArgs e)

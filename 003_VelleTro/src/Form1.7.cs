@@ -61,12 +61,22 @@ namespace VelleTro
             {
                 MessageBox.Show("Not Supported", "Not Supported", MessageBoxButtons.OK);
             }
-
-            // The same version test as above, so the revert runs only when redirection was
-            // disabled.
-            if (version.Major == 6)
+            catch (System.UnauthorizedAccessException)
             {
-                Wow64RevertWow64FsRedirection(ptr);
+                MessageBox.Show("Access to the Application, File, or Folder is denied, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                MessageBox.Show("Application, File, or Folder could not be started, please check your configuration", "Button Path Error", MessageBoxButtons.OK);
+            }
+            finally
+            {
+                // The same version test as above, so the revert runs only when redirection was
+                // disabled, also after an exception.
+                if (version.Major == 6)
+                {
+                    Wow64RevertWow64FsRedirection(ptr);
+                }
             }
         }
 
@@ -85,7 +95,10 @@ namespace VelleTro
 
         private void pbBtnLarge_MouseLeave(object sender, System.EventArgs e)
         {
+            Image old = pbBtnLarge.Image;
             pbBtnLarge.Image = null;
+            // Each entry loads a new overlay, so the one taken off is disposed.
+            if (old != null) old.Dispose();
         }
     }
 }

@@ -269,6 +269,7 @@ namespace VelleTro
                 strLine = iniFile.ReadLine();
 
             }
+            iniFile.Close();
             // Selecting index 0 needs at least one section header in the buttons file and in the
             // tabs file. With none, the list is empty and SelectedIndex = 0 throws
             // ArgumentOutOfRangeException. Otherwise both editors move to the first entry after
@@ -276,7 +277,6 @@ namespace VelleTro
             cbButtonName.SelectedIndex = 0;
             cbTabName.SelectedIndex = 0;
 
-            iniFile.Close();
             
 
 

@@ -587,7 +587,7 @@ namespace VelleTro
             System.Diagnostics.Process browserprocess = new System.Diagnostics.Process();
             browserprocess.StartInfo.FileName = kiosk.IniReadValue("Help", "LegalLink");
             browserprocess.Start();
-        
+            browserprocess.Dispose();
         }
         private void btnActionClear_Click(object sender, EventArgs e)
         {
