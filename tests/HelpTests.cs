@@ -18,22 +18,6 @@ public class HelpTests
 
     readonly string dir = Kiosk.Install("DrariTia.exe");
 
-    // A script that writes <name>.ran when it is started.
-    string Script(string name)
-    {
-        string path = Path.Combine(dir, name);
-        File.WriteAllText(path, "#!/bin/sh\necho ran > \"" + path + ".ran\"\n");
-        Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
-        return path;
-    }
-
-    static bool Ran(string script)
-    {
-        for (int i = 0; i < 50 && !File.Exists(script + ".ran"); i++)
-            Thread.Sleep(100);
-        return File.Exists(script + ".ran");
-    }
-
     static void Pump(int ms)
     {
         for (var sw = Stopwatch.StartNew(); sw.ElapsedMilliseconds < ms; Thread.Sleep(10))
@@ -46,7 +30,7 @@ public class HelpTests
         var kiosk = new IniFile(Path.Combine(dir, Kiosk_ini));
         var links = new Dictionary<string, string>();
         foreach (string key in new[] { "QuickLink", "ManualLink", "SupportLink", "FeedbackLink", "LegalLink" })
-            kiosk.IniWriteValue("Help", key, links[key] = Script(key + ".sh"));
+            kiosk.IniWriteValue("Help", key, links[key] = Kiosk.Script(Path.Combine(dir, key + ".sh")));
 
         var help = new Help();
         help.Show();
@@ -61,7 +45,7 @@ public class HelpTests
             b.GetType().GetMethod("OnClick", Any).Invoke(b, new object[] { EventArgs.Empty });
         legal.GetType().GetMethod("OnLinkClicked", Any).Invoke(legal, new object[] { new LinkLabelLinkClickedEventArgs(legal.Links[0]) });
         // The feedback link is started with the beacon ID appended; the beacon file (on C:) is absent here.
-        Assert.All(links.Values, script => Assert.True(Ran(script), script));
+        Assert.All(links.Values, script => Assert.Equal("ran", Kiosk.Ran(script)));
         help.Close();
 
         // Support with its file absent: the message box, and nothing started.

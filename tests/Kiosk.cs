@@ -56,6 +56,22 @@ static class Kiosk
         return id > 0 && shown;
     }
 
+    // A script that writes "ran <arguments>" to <path>.ran when it is started.
+    public static string Script(string path)
+    {
+        File.WriteAllText(path, "#!/bin/sh\necho \"ran $@\" > \"" + path + ".ran\"\n");
+        Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
+        return path;
+    }
+
+    // What a script made by Script wrote when it was started (waiting up to 5 s), or null.
+    public static string Ran(string script)
+    {
+        for (int i = 0; i < 50 && !File.Exists(script + ".ran"); i++)
+            System.Threading.Thread.Sleep(100);
+        return File.Exists(script + ".ran") ? File.ReadAllText(script + ".ran").Trim() : null;
+    }
+
     static void Copy(string from, string to)
     {
         Directory.CreateDirectory(to);

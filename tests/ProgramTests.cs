@@ -39,21 +39,6 @@ public class ProgramTests
         timer.Start();
     }
 
-    // A script that writes "ran <arguments>" to <path>.ran when it is started.
-    static string Script(string path)
-    {
-        File.WriteAllText(path, "#!/bin/sh\necho \"ran $@\" > \"" + path + ".ran\"\n");
-        Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
-        return path;
-    }
-
-    static string Ran(string script)
-    {
-        for (int i = 0; i < 50 && !File.Exists(script + ".ran"); i++)
-            Thread.Sleep(100);
-        return File.Exists(script + ".ran") ? File.ReadAllText(script + ".ran").Trim() : null;
-    }
-
     // Starts DrariTia.exe from its folder, as the README does, and waits for it to end.
     static void Start(string dir)
     {
@@ -73,16 +58,16 @@ public class ProgramTests
     public void UnlicensedStartSwitchesToApplicationModeAndRunsShellRepair()
     {
         string dir = Kiosk.Install("DrariTia.exe");
-        string repair = Script(Path.Combine(dir, "ShellRepair.exe"));
+        string repair = Kiosk.Script(Path.Combine(dir, "ShellRepair.exe"));
         // A program anybody could leave in the shared temp folder is not started as an update. Under
         // Mono C:\temp\updates\update.exe is a file of that name in the working folder (mv makes it:
         // this process, with MONO_IOMAP, would write it into folders).
-        string planted = Script(Path.Combine(dir, "planted"));
+        string planted = Kiosk.Script(Path.Combine(dir, "planted"));
         Process.Start("mv", "\"" + planted + "\" '" + Path.Combine(dir, "C:\\temp\\updates\\update.exe") + "'").WaitForExit();
 
         Start(dir);
         Assert.Equal("0", new IniFile(Path.Combine(dir, "debug.ini")).IniReadValue("Mode", "ShellMode"));
-        Assert.Equal("ran", Ran(repair));
+        Assert.Equal("ran", Kiosk.Ran(repair));
         Assert.False(File.Exists(planted + ".ran"));
     }
 
@@ -91,10 +76,10 @@ public class ProgramTests
     {
         string dir = Kiosk.Install("DrariTia.exe");
         Directory.CreateDirectory(Path.Combine(dir, "updates"));
-        string update = Script(Path.Combine(dir, "updates", "update.exe"));
+        string update = Kiosk.Script(Path.Combine(dir, "updates", "update.exe"));
 
         Start(dir);
-        Assert.Equal("ran", Ran(update));
+        Assert.Equal("ran", Kiosk.Ran(update));
         // The licence check was not reached.
         Assert.Equal("1", new IniFile(Path.Combine(dir, "debug.ini")).IniReadValue("Mode", "ShellMode"));
     }
