@@ -10,7 +10,7 @@ using Xunit;
 
 /// Runs touchthemeimport's own Main (the wizard, and "silent <zip>") in a fresh copy of the program
 /// folder, which is also the working folder: there C:\temp\ is the folder C:/temp (MONO_IOMAP=all).
-/// Theme zips are laid out as 003_VelleTro's export writes them.
+/// Theme zips are laid out as VelleTro's export writes them.
 public class TouchThemeImportTests
 {
     readonly string dir = Kiosk.Install("touchthemeimport.exe");
