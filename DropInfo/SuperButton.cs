@@ -262,7 +262,7 @@ namespace DropInfo
             float[] Position = { 0f, 1f };
             ColorBlend MyBlend = new ColorBlend();
             StringFormat stringFormat = new StringFormat();
-            SolidBrush caldato = new SolidBrush(ForeColor);
+            SolidBrush textBrush = new SolidBrush(ForeColor);
             MyBlend.Positions = Position;
             MyBlend.Colors = MyColor;
             // Transparent 1-pixel pen. The outline is invisible, but its width still makes
@@ -300,7 +300,7 @@ namespace DropInfo
             // The caption is drawn before any Font assignment below. The very first paint
             // therefore uses the 11.25pt font set in InitializeComponent, and each later paint
             // uses the band font chosen during the paint before it.
-            g.DrawString(mytext, Font, caldato, rect, stringFormat);
+            g.DrawString(mytext, Font, textBrush, rect, stringFormat);
 
 
             // This try is also the "no picture" path. If myimage is still null when the drawing
@@ -384,9 +384,9 @@ namespace DropInfo
                             // lookup is repeated with GetSmallerIcon. For .exe targets it leaves
                             // out 256-wide frames; all other targets get the same result as from
                             // GetIcon.
-                            Icon iconFromFile1 = GetSmallerIcon(action);
-                            Image iconImage = iconFromFile1.ToBitmap();
-                            iconFromFile1.Dispose();
+                            Icon smallerIcon = GetSmallerIcon(action);
+                            Image iconImage = smallerIcon.ToBitmap();
+                            smallerIcon.Dispose();
                             if (myimage != null)
                             {
                                 myimage.Dispose();
@@ -672,7 +672,7 @@ namespace DropInfo
                 }
             }
             lg.Dispose();
-            caldato.Dispose();
+            textBrush.Dispose();
             p.Dispose();
             stringFormat.Dispose();
             e.Dispose();
@@ -4350,7 +4350,7 @@ namespace DropInfo
             // A new Bitmap starts fully transparent, so the letterbox bars around a non-square
             // picture stay transparent.
             Bitmap b = new Bitmap(size, size);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             int w, h, x, y;
             // Square pictures take this path too, since stretching a square into a square does not
             // distort it.
