@@ -19,7 +19,7 @@ namespace touchthemeimport
             // This points at the live theme registry. Entries are only written to it after the
             // version check passes.
             IniFile inif = new IniFile(Application.StartupPath + @"\Themes\themes.ini");
-            bool tempbool = false;
+            bool themefound = false;
             if (args.Length == 0)
             {
                 Application.EnableVisualStyles();
@@ -127,7 +127,7 @@ namespace touchthemeimport
                                             string sectionE = LineEr.Substring(1, LineEr.Length - 2);
                                             if (sectionE == section)
                                             {
-                                                tempbool = true;
+                                                themefound = true;
                                             }
                                         }
                                         LineEr = sreadr.ReadLine();
@@ -135,16 +135,16 @@ namespace touchthemeimport
                                     sreadr.Close();
                                     // Only themes not yet listed are added, and they start
                                     // disabled. An existing entry keeps its Enabled value.
-                                    if (!tempbool)
+                                    if (!themefound)
                                     {
                                         inif.IniWriteValue(section, "Enabled", "0");
                                     }
                                     else
                                     {
-                                        // tempbool is shared across all sections, so it must be
+                                        // themefound is shared across all sections, so it must be
                                         // cleared here or the next unknown theme would be taken as
                                         // already listed.
-                                        tempbool = false;
+                                        themefound = false;
                                     }
                                     if (!System.IO.Directory.Exists(Application.StartupPath + @"\Themes\" + section))
                                     {
