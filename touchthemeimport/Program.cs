@@ -18,7 +18,7 @@ namespace touchthemeimport
         {
             // This points at the live theme registry. Entries are only written to it after the
             // version check passes.
-            IniFile inif = new IniFile(Application.StartupPath + @"\Themes\themes.ini");
+            IniFile themes = new IniFile(Application.StartupPath + @"\Themes\themes.ini");
             bool themefound = false;
             if (args.Length == 0)
             {
@@ -84,18 +84,18 @@ namespace touchthemeimport
                         Line = sr.ReadLine();
                     }
                     sr.Close();
-                    IniFile inisi = new IniFile(Application.StartupPath + @"\start.ini");
-                    String strver = inisi.IniReadValue("Settings", "MajorVersion");
-                    String strsh = inisi.IniReadValue("Settings", "MinorVersion");
-                    IniFile inisv = new IniFile(Path.GetFullPath(@"C:\temp\Themes\metadata.ini"));
-                    String strving = inisv.IniReadValue("Settings", "TouchMajorVersion");
-                    String strshing = inisv.IniReadValue("Settings", "TouchMinorVersion");
+                    IniFile garralor = new IniFile(Application.StartupPath + @"\start.ini");
+                    String major = garralor.IniReadValue("Settings", "MajorVersion");
+                    String minor = garralor.IniReadValue("Settings", "MinorVersion");
+                    IniFile metadata = new IniFile(Path.GetFullPath(@"C:\temp\Themes\metadata.ini"));
+                    String touchmajor = metadata.IniReadValue("Settings", "TouchMajorVersion");
+                    String touchminor = metadata.IniReadValue("Settings", "TouchMinorVersion");
                     // A package of this version or a newer one is restored: the minor parts count
                     // only when the major parts are equal. Non-numeric or missing values make
                     // Convert.ToInt32 throw.
-                    if (Convert.ToInt32(strver) <= Convert.ToInt32(strving))
+                    if (Convert.ToInt32(major) <= Convert.ToInt32(touchmajor))
                     {
-                        if (Convert.ToInt32(strver) < Convert.ToInt32(strving) || Convert.ToInt32(strsh) <= Convert.ToInt32(strshing))
+                        if (Convert.ToInt32(major) < Convert.ToInt32(touchmajor) || Convert.ToInt32(minor) <= Convert.ToInt32(touchminor))
                         {
                             
                             sr = new StreamReader(@"C:\temp\Themes\import.ini");
@@ -117,27 +117,27 @@ namespace touchthemeimport
                                     // themes.ini is rescanned in full for every imported section,
                                     // so the cost grows with the number of sections times the size
                                     // of that file.
-                                    StreamReader sreadr = new StreamReader(Application.StartupPath + @"\Themes\" + @"themes.ini");
-                                    string LineEr= sreadr.ReadLine();
-                                    while (LineEr != null)
+                                    StreamReader themeFile = new StreamReader(Application.StartupPath + @"\Themes\" + @"themes.ini");
+                                    string themeLine= themeFile.ReadLine();
+                                    while (themeLine != null)
                                     {
-                                        LineEr = LineEr.Trim();
-                                        if (LineEr != "" && LineEr.StartsWith("[") && LineEr.EndsWith("]"))
+                                        themeLine = themeLine.Trim();
+                                        if (themeLine != "" && themeLine.StartsWith("[") && themeLine.EndsWith("]"))
                                         {
-                                            string sectionE = LineEr.Substring(1, LineEr.Length - 2);
-                                            if (sectionE == section)
+                                            string themeRoot = themeLine.Substring(1, themeLine.Length - 2);
+                                            if (themeRoot == section)
                                             {
                                                 themefound = true;
                                             }
                                         }
-                                        LineEr = sreadr.ReadLine();
+                                        themeLine = themeFile.ReadLine();
                                     }
-                                    sreadr.Close();
+                                    themeFile.Close();
                                     // Only themes not yet listed are added, and they start
                                     // disabled. An existing entry keeps its Enabled value.
                                     if (!themefound)
                                     {
-                                        inif.IniWriteValue(section, "Enabled", "0");
+                                        themes.IniWriteValue(section, "Enabled", "0");
                                     }
                                     else
                                     {
