@@ -53,11 +53,11 @@ public class ToolShelfHeader : TableLayoutPanel
 	private ToolBox gettoolbox;
 	/// <summary>
 	/// Step in pixels per animation tick. It is set on button release from a shelf's height divided
-	/// by 5, so five ticks move one shelf height. For example, a height of 400 gives i = 80, and 5
+	/// by 5, so five ticks move one shelf height. For example, a height of 400 gives step = 80, and 5
 	/// × 80 = 400. Every shelf overwrites it in turn, so the last shelf in Controls sets the value
 	/// used.
 	/// </summary>
-	private int i;
+	private int step;
 		
 
 		protected override void Dispose(bool disposing)
@@ -225,7 +225,7 @@ public class ToolShelfHeader : TableLayoutPanel
 		}
 
 		/// <summary>
-		/// The shelf on this header and the incoming shelf above it both move down by i per tick.
+		/// The shelf on this header and the incoming shelf above it both move down by step per tick.
 		/// From shelf 1, the incoming shelf wraps to the last shelf. From any other shelf, it is
 		/// the one numbered one lower. Every control in getmytoolset.Controls must be a ToolShelf,
 		/// or the foreach cast throws.
@@ -247,7 +247,7 @@ public class ToolShelfHeader : TableLayoutPanel
 							int height = shelf.Size.Height;
 							shelf.Dock = DockStyle.None;
 							shelf.Size = new System.Drawing.Size(width, height);
-							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + i);
+							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + step);
 							foreach (ToolShelf othershelf in getmytoolset.Controls)
 							{
 								if (othershelf.shelfnumber == getmytoolset.Controls.Count)
@@ -256,7 +256,7 @@ public class ToolShelfHeader : TableLayoutPanel
 									int height2 = othershelf.Size.Height;
 									othershelf.Dock = DockStyle.None;
 									othershelf.Size = new System.Drawing.Size(width2, height2);
-									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + i);
+									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + step);
 								}
 							}
 						}
@@ -274,7 +274,7 @@ public class ToolShelfHeader : TableLayoutPanel
 							int height3 = shelf.Size.Height;
 							shelf.Dock = DockStyle.None;
 							shelf.Size = new System.Drawing.Size(width3, height3);
-							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + i);
+							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + step);
 							foreach (ToolShelf othershelf in getmytoolset.Controls)
 							{
 								if (othershelf.shelfnumber == myshelfnumber - 1)
@@ -283,7 +283,7 @@ public class ToolShelfHeader : TableLayoutPanel
 									int height4 = othershelf.Size.Height;
 									othershelf.Dock = DockStyle.None;
 									othershelf.Size = new System.Drawing.Size(width4, height4);
-									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + i);
+									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + step);
 								}
 							}
 						}
@@ -299,7 +299,7 @@ public class ToolShelfHeader : TableLayoutPanel
 						int height5 = shelf.Size.Height;
 						shelf.Dock = DockStyle.None;
 						shelf.Size = new System.Drawing.Size(width5, height5);
-						shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + i);
+						shelf.Location = new Point(shelf.Location.X, shelf.Location.Y + step);
 						foreach (ToolShelf othershelf in getmytoolset.Controls)
 						{
 							if (othershelf.shelfnumber == myshelfnumber - 1)
@@ -308,7 +308,7 @@ public class ToolShelfHeader : TableLayoutPanel
 								int height6 = othershelf.Size.Height;
 								othershelf.Dock = DockStyle.None;
 								othershelf.Size = new System.Drawing.Size(width6, height6);
-								othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + i);
+								othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y + step);
 							}
 						}
 					}
@@ -375,7 +375,7 @@ public class ToolShelfHeader : TableLayoutPanel
 		}
 
 		/// <summary>
-		/// Mirror of the down animation. Both shelves move up by i per tick. The incoming shelf is
+		/// Mirror of the down animation. Both shelves move up by step per tick. The incoming shelf is
 		/// the next number, and from the last shelf it wraps to shelf 1.
 		/// </summary>
 		private void myuptimer_Tick(object sender, EventArgs e)
@@ -392,7 +392,7 @@ public class ToolShelfHeader : TableLayoutPanel
 							int height = shelf.Size.Height;
 							shelf.Dock = DockStyle.None;
 							shelf.Size = new System.Drawing.Size(width, height);
-							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - i);
+							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - step);
 							foreach (ToolShelf othershelf in getmytoolset.Controls)
 							{
 								if (othershelf.shelfnumber == 2)
@@ -401,7 +401,7 @@ public class ToolShelfHeader : TableLayoutPanel
 									int height2 = othershelf.Size.Height;
 									othershelf.Dock = DockStyle.None;
 									othershelf.Size = new System.Drawing.Size(width2, height2);
-									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - i);
+									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - step);
 								}
 							}
 						}
@@ -419,7 +419,7 @@ public class ToolShelfHeader : TableLayoutPanel
 							int height3 = shelf.Size.Height;
 							shelf.Dock = DockStyle.None;
 							shelf.Size = new System.Drawing.Size(width3, height3);
-							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - i);
+							shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - step);
 							foreach (ToolShelf othershelf in getmytoolset.Controls)
 							{
 								if (othershelf.shelfnumber == 1)
@@ -428,7 +428,7 @@ public class ToolShelfHeader : TableLayoutPanel
 									int height4 = othershelf.Size.Height;
 									othershelf.Dock = DockStyle.None;
 									othershelf.Size = new System.Drawing.Size(width4, height4);
-									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - i);
+									othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - step);
 								}
 							}
 						}
@@ -444,7 +444,7 @@ public class ToolShelfHeader : TableLayoutPanel
 						int height5 = shelf.Size.Height;
 						shelf.Dock = DockStyle.None;
 						shelf.Size = new System.Drawing.Size(width5, height5);
-						shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - i);
+						shelf.Location = new Point(shelf.Location.X, shelf.Location.Y - step);
 						foreach (ToolShelf othershelf in getmytoolset.Controls)
 						{
 							if (othershelf.shelfnumber == myshelfnumber + 1)
@@ -453,7 +453,7 @@ public class ToolShelfHeader : TableLayoutPanel
 								int height6 = othershelf.Size.Height;
 								othershelf.Dock = DockStyle.None;
 								othershelf.Size = new System.Drawing.Size(width6, height6);
-								othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - i);
+								othershelf.Location = new Point(othershelf.Location.X, othershelf.Location.Y - step);
 							}
 						}
 					}
@@ -530,7 +530,7 @@ public class ToolShelfHeader : TableLayoutPanel
 			{
 				foreach (ToolShelf shelf in getmytoolset.Controls)
 				{
-					i = shelf.Height / 5;
+					step = shelf.Height / 5;
 					if (myshelfnumber == 1)
 					{
 						if (shelf.shelfnumber == 2)
@@ -540,7 +540,7 @@ public class ToolShelfHeader : TableLayoutPanel
 							shelf.Dock = DockStyle.None;
 							shelf.Size = new System.Drawing.Size(width, height);
 							// This parks the incoming shelf just below the visible area of the
-							// tool set, so five upward steps of i bring it level with the top.
+							// tool set, so five upward steps bring it level with the top.
 							shelf.Location = new Point(shelf.Padding.Left, getmytoolset.Size.Height);
 						}
 					}
@@ -667,7 +667,7 @@ public class ToolShelfHeader : TableLayoutPanel
 			{
 				foreach (ToolShelf shelf in getmytoolset.Controls)
 				{
-					i = shelf.Height / 5;
+					step = shelf.Height / 5;
 					if (myshelfnumber == 1)
 					{
 						if (shelf.shelfnumber == getmytoolset.Controls.Count)
