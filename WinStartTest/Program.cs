@@ -10,8 +10,7 @@ namespace WinStartTest
     {
         static void Main(string[] args)
         {
-            OperatingSystem OSInfo = System.Environment.OSVersion;
-            Version NTVersion = OSInfo.Version;
+            Version NTVersion = System.Environment.OSVersion.Version;
             List<string> autorunList = new List<string>();
 
             // Check for run key in Local machine registry branch
@@ -109,9 +108,9 @@ namespace WinStartTest
                 string sPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Microsoft\\Windows\\Start Menu\\Programs\\Startup\\";
                 sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
                 // Only files directly in the folder are listed, and a missing folder throws.
-                string[] sy_Menu = Directory.GetFiles(sPath);
+                string[] startupFiles = Directory.GetFiles(sPath);
 
-                foreach (string exePath in sy_Menu)
+                foreach (string exePath in startupFiles)
                 {
                     // The comparison is exact and case-sensitive, so a differently cased
                     // desktop.ini is still launched.
@@ -130,9 +129,9 @@ namespace WinStartTest
                 // Invoke Start Menu Startup Folder Items for NT 5.x and earlier
                 string sPath = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\";
                 sPath = Path.GetFullPath(sPath.Replace('\\', Path.DirectorySeparatorChar));
-                string[] sy_Menu = Directory.GetFiles(sPath);
+                string[] startupFiles = Directory.GetFiles(sPath);
 
-                foreach (string exePath in sy_Menu)
+                foreach (string exePath in startupFiles)
                 {
                     if (exePath != sPath + "desktop.ini")
                     {
