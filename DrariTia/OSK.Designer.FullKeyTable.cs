@@ -9,7 +9,7 @@ namespace DrariTia
         /// <summary>
         /// Keys span four narrow columns, so rows can stagger by quarter-keys.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFullKeyTable()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OSK));
             this.fullkeytable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 1.665997F));

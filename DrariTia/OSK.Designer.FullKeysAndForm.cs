@@ -9,7 +9,7 @@ namespace DrariTia
         /// <summary>
         /// Shift, ctrl and alt keys use Click; typing keys use MouseDown/MouseUp.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFullKeysAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OSK));
             this.FullKey_f.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FullKey_f_MouseDown);

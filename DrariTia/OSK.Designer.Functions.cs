@@ -7,9 +7,9 @@ namespace DrariTia
     {
         /// <summary>
         /// Finishes the numbers layer, lays out the functions layer in the same 22 columns and 4 rows
-        /// as alpha and numbers, and parents both tables; Part4 goes on with fullkeytable's columns.
+        /// as alpha and numbers, and parents both tables; InitializeFullKeyTable goes on with fullkeytable's columns.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeFunctionsLayer()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(OSK));
             this.Key_Control2.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);

@@ -11,7 +11,7 @@ namespace DrariTia
         /// <summary>
         /// Needs every key, both tables and imageList1 created before it runs.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeNumbersLayer()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(OSK));
             this.Key_RShift.Size = new System.Drawing.Size(93, 67);

@@ -1014,10 +1014,10 @@ namespace DrariTia
             this.Key_RShift.Location = new System.Drawing.Point(802, 154);
             this.Key_RShift.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
             this.Key_RShift.Name = "Key_RShift";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeNumbersLayer();
+            this.InitializeFunctionsLayer();
+            this.InitializeFullKeyTable();
+            this.InitializeFullKeysAndForm();
         }
     }
 }
