@@ -16,11 +16,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x10);
         }
@@ -35,11 +35,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x11);
         }
@@ -54,11 +54,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x12);
         }
@@ -73,11 +73,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x13);
         }
@@ -92,11 +92,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x14);
         }
@@ -111,11 +111,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x15);
         }
@@ -130,11 +130,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x16);
         }
@@ -149,11 +149,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x17);
         }
@@ -168,11 +168,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x18);
         }
@@ -187,11 +187,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x19);
         }
@@ -206,11 +206,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0E);
         }
@@ -225,11 +225,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1E);
         }
@@ -244,11 +244,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1F);
         }
@@ -263,11 +263,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x20);
         }
@@ -282,11 +282,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x21);
         }
@@ -301,11 +301,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x22);
         }
@@ -320,11 +320,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x23);
         }
@@ -339,11 +339,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x24);
         }
@@ -358,11 +358,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x25);
         }
@@ -377,11 +377,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x26);
         }
@@ -396,11 +396,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1C);
         }
@@ -415,11 +415,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
         }
 
@@ -432,11 +432,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2C);
         }
@@ -451,11 +451,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2D);
         }
@@ -470,11 +470,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2E);
         }
@@ -489,11 +489,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2F);
         }
@@ -508,11 +508,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x30);
         }
@@ -527,11 +527,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x31);
         }
@@ -546,11 +546,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x32);
         }
@@ -565,11 +565,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x33);
         }
@@ -584,11 +584,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x34);
         }
@@ -603,11 +603,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
         }
 
@@ -620,11 +620,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x39);
         }
@@ -639,11 +639,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             touchtools = Process.Start(Path.Combine(Application.StartupPath, "TouchTools.exe"));
         }
@@ -652,11 +652,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             Visible = false;
         }
@@ -665,11 +665,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             numbers.BringToFront();
         }
@@ -678,11 +678,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             CtrlModeChange();
         }
@@ -691,11 +691,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             AltModeChange();
         }
@@ -704,11 +704,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             functions.BringToFront();
         }
@@ -717,11 +717,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x02);
         }
@@ -736,11 +736,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x03);
         }
@@ -755,11 +755,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x04);
         }
@@ -774,11 +774,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x05);
         }
@@ -793,11 +793,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x06);
         }
@@ -812,11 +812,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x07);
         }
@@ -831,11 +831,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x08);
         }
@@ -850,11 +850,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x09);
         }
@@ -869,11 +869,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0A);
         }
@@ -888,11 +888,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0E);
         }
@@ -907,11 +907,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x29);
         }
@@ -926,11 +926,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0C);
         }
@@ -945,11 +945,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0D);
         }
@@ -964,11 +964,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1A);
         }
@@ -983,11 +983,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1B);
         }
@@ -1002,11 +1002,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2B);
         }
@@ -1021,11 +1021,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x27);
         }
@@ -1040,11 +1040,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x28);
         }
@@ -1059,11 +1059,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x35);
         }
@@ -1078,11 +1078,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1C);
         }
@@ -1097,11 +1097,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             LShiftModeChange();
         }
@@ -1110,11 +1110,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x29);
@@ -1131,11 +1131,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x0C);
@@ -1152,11 +1152,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x0D);
@@ -1173,11 +1173,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x1A);
@@ -1194,11 +1194,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x1B);
@@ -1215,11 +1215,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x2B);
@@ -1236,11 +1236,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x27);
@@ -1257,11 +1257,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x28);
@@ -1278,11 +1278,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2A);
             press(0x35);
@@ -1299,11 +1299,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             RShiftModeChange();
         }
@@ -1312,11 +1312,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             alpha.BringToFront();
         }
@@ -1325,11 +1325,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x39);
         }
@@ -1344,11 +1344,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             touchtools = Process.Start(Path.Combine(Application.StartupPath, "TouchTools.exe"));
         }
@@ -1357,11 +1357,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             Visible = false;
         }
@@ -1370,11 +1370,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0B);
         }
@@ -1389,11 +1389,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x01);
         }
@@ -1408,11 +1408,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3B);
         }
@@ -1427,11 +1427,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3C);
         }
@@ -1446,11 +1446,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3D);
         }
@@ -1465,11 +1465,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3E);
         }
@@ -1484,11 +1484,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3F);
         }
@@ -1503,11 +1503,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x40);
         }
@@ -1522,11 +1522,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x41);
         }
@@ -1541,11 +1541,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x42);
         }
@@ -1560,11 +1560,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x43);
         }
@@ -1579,11 +1579,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x44);
         }
@@ -1598,11 +1598,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x57);
         }
@@ -1617,11 +1617,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x58);
         }
@@ -1636,11 +1636,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x29);
         }
@@ -1655,11 +1655,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x02);
         }
@@ -1674,11 +1674,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x03);
         }
@@ -1693,11 +1693,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x04);
         }
@@ -1712,11 +1712,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x05);
         }
@@ -1731,11 +1731,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x06);
         }
@@ -1750,11 +1750,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x07);
         }
@@ -1769,11 +1769,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x08);
         }
@@ -1788,11 +1788,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x09);
         }
@@ -1807,11 +1807,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0A);
         }
@@ -1826,11 +1826,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0B);
         }
@@ -1845,11 +1845,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0C);
         }
@@ -1864,11 +1864,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0D);
         }
@@ -1883,11 +1883,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0E);
         }
@@ -1902,11 +1902,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x11);
         }
@@ -1921,11 +1921,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x10);
         }
@@ -1940,11 +1940,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x12);
         }
@@ -1959,11 +1959,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x14);
         }
@@ -1978,11 +1978,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x13);
         }
@@ -1997,11 +1997,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x15);
         }
@@ -2016,11 +2016,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x16);
         }
@@ -2035,11 +2035,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x17);
         }
@@ -2054,11 +2054,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x18);
         }
@@ -2073,11 +2073,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x19);
         }
@@ -2092,11 +2092,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1A);
         }
@@ -2111,11 +2111,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1B);
         }
@@ -2130,11 +2130,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2B);
         }
@@ -2149,11 +2149,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3A);
         }
@@ -2168,11 +2168,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1E);
         }
@@ -2187,11 +2187,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1F);
         }
@@ -2206,11 +2206,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x20);
         }
@@ -2225,11 +2225,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x21);
         }
@@ -2244,11 +2244,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x22);
         }
@@ -2263,11 +2263,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x23);
         }
@@ -2282,11 +2282,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x24);
         }
@@ -2301,11 +2301,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x25);
         }
@@ -2320,11 +2320,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x26);
         }
@@ -2339,11 +2339,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x27);
         }
@@ -2358,11 +2358,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x28);
         }
@@ -2377,11 +2377,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1C);
         }
@@ -2396,11 +2396,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             LShiftModeChange();
         }
@@ -2409,11 +2409,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2C);
         }
@@ -2428,11 +2428,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2D);
         }
@@ -2447,11 +2447,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2E);
         }
@@ -2466,11 +2466,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x2F);
         }
@@ -2485,11 +2485,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x30);
         }
@@ -2498,11 +2498,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             RShiftModeChange();
         }
@@ -2511,11 +2511,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0F);
         }
@@ -2530,11 +2530,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             alpha.BringToFront();
         }
@@ -2543,11 +2543,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             functions.BringToFront();
         }
@@ -2556,11 +2556,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             touchtools = Process.Start(Path.Combine(Application.StartupPath, "TouchTools.exe"));
         }
@@ -2569,11 +2569,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             Visible = false;
         }
@@ -2582,11 +2582,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             CtrlModeChange();
         }
@@ -2595,11 +2595,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             AltModeChange();
         }
@@ -2608,11 +2608,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             functions.BringToFront();
         }
@@ -2621,11 +2621,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3B);
         }
@@ -2640,11 +2640,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3C);
         }
@@ -2659,11 +2659,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3D);
         }
@@ -2678,11 +2678,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3E);
         }
@@ -2697,11 +2697,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x3F);
         }
@@ -2716,11 +2716,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x40);
         }
@@ -2735,11 +2735,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x41);
         }
@@ -2754,11 +2754,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x42);
         }
@@ -2773,11 +2773,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x43);
         }
@@ -2792,11 +2792,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x44);
         }
@@ -2811,11 +2811,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x57);
         }
@@ -2830,11 +2830,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x58);
         }
@@ -2849,11 +2849,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0E);
         }
@@ -2868,11 +2868,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x0F);
         }
@@ -2887,11 +2887,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             LShiftModeChange();
         }
@@ -2900,11 +2900,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             RShiftModeChange();
         }
@@ -2913,11 +2913,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x1C);
         }
@@ -2932,11 +2932,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             CtrlModeChange();
         }
@@ -2945,11 +2945,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             alpha.BringToFront();
         }
@@ -2958,11 +2958,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             AltModeChange();
         }
@@ -2971,11 +2971,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0x39);
         }
@@ -2990,11 +2990,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             Visible = false;
         }
@@ -3003,11 +3003,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE050);
         }
@@ -3022,11 +3022,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE04B);
         }
@@ -3041,11 +3041,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE04D);
         }
@@ -3060,11 +3060,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE037);
         }
@@ -3079,11 +3079,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE052);
         }
@@ -3098,11 +3098,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE047);
         }
@@ -3117,11 +3117,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE049);
         }
@@ -3136,11 +3136,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE053);
         }
@@ -3155,11 +3155,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE04F);
         }
@@ -3174,11 +3174,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE051);
         }
@@ -3193,11 +3193,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             numbers.BringToFront();
         }
@@ -3206,11 +3206,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             touchtools = Process.Start(Path.Combine(Application.StartupPath, "TouchTools.exe"));
         }
@@ -3219,11 +3219,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             press(0xE048);
         }

@@ -24,11 +24,11 @@ namespace DrariTia
             {
                 // A new player is made on each press. The file is looked for in the application's
                 // startup folder, and the sound plays only when mysound is true.
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 		    press(0x31);
 		}
@@ -43,11 +43,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 			press(0x32);
 		}
@@ -63,11 +63,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 		    press(0x33);
 		}
@@ -82,11 +82,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 			press(0x34);
 		}
@@ -101,11 +101,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 		    press(0x35);
 		}
@@ -120,11 +120,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
 		    press(0x39);
 		}
@@ -143,11 +143,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             CtrlModeChange();
         }
@@ -156,11 +156,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             AltModeChange();
         }
@@ -169,11 +169,11 @@ namespace DrariTia
 		{
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             // When caps lock is on, this pair is sent before ClearModifiers and the typed codes,
             // so the sequence starts from the same state every time.
@@ -204,11 +204,11 @@ namespace DrariTia
         {
             if (mysound == true)
             {
-                System.Media.SoundPlayer ducky = new System.Media.SoundPlayer();
+                System.Media.SoundPlayer keysound = new System.Media.SoundPlayer();
                 soundpath = System.Windows.Forms.Application.StartupPath + "\\Windows Navigation Start.wav";
-                ducky.SoundLocation = soundpath;
-                ducky.LoadAsync();
-                ducky.Play();
+                keysound.SoundLocation = soundpath;
+                keysound.LoadAsync();
+                keysound.Play();
             }
             capslock = (GetKeyState(VK_CAPITAL) & 1) == 1;
             if (capslock == true)
@@ -287,13 +287,13 @@ namespace DrariTia
                 }
 
                 myowner.keyboardon = 0;
-                foreach (Process process2 in System.Diagnostics.Process.GetProcesses())
+                foreach (Process process in System.Diagnostics.Process.GetProcesses())
                 {
                     // A process that ended since the list was taken has no name to read and is skipped.
                     string name;
                     try
                     {
-                        name = process2.ProcessName;
+                        name = process.ProcessName;
                     }
                     catch (InvalidOperationException)
                     {
@@ -302,7 +302,7 @@ namespace DrariTia
                     // Runs once for each process whose name contains "TouchTools".
                     if (name.Contains("TouchTools") == true)
                     {
-                        process2.Kill();
+                        process.Kill();
                     }
                 }
             }
