@@ -133,7 +133,7 @@ namespace DrariTia
             this.functionsTable.Controls.Add(this.Key_Alt3, 4, 3);
             this.functionsTable.Controls.Add(this.Key_Space3, 6, 3);
             this.functionsTable.Controls.Add(this.NumSwitch, 14, 3);
-            this.functionsTable.Controls.Add(this.Key_Dotcom3, 18, 3);
+            this.functionsTable.Controls.Add(this.Key_tt3, 18, 3);
             this.functionsTable.Controls.Add(this.Key_Hide3, 20, 3);
             this.functionsTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.functionsTable.Font = new System.Drawing.Font("Calibri", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -747,22 +747,22 @@ namespace DrariTia
             this.NumSwitch.UseVisualStyleBackColor = true;
             this.NumSwitch.Click += new System.EventHandler(this.NumSwitch_Click);
             // 
-            // Key_Dotcom3
+            // Key_tt3
             // 
-            this.Key_Dotcom3.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.functionsTable.SetColumnSpan(this.Key_Dotcom3, 2);
-            this.Key_Dotcom3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Key_Dotcom3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.Key_Dotcom3.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Key_Dotcom3.Location = new System.Drawing.Point(722, 229);
-            this.Key_Dotcom3.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
-            this.Key_Dotcom3.Name = "Key_Dotcom3";
-            this.Key_Dotcom3.Size = new System.Drawing.Size(76, 67);
-            this.Key_Dotcom3.TabIndex = 33;
-            this.Key_Dotcom3.Text = "Touch Tools";
-            this.Key_Dotcom3.UseMnemonic = false;
-            this.Key_Dotcom3.UseVisualStyleBackColor = true;
-            this.Key_Dotcom3.Click += new System.EventHandler(this.Key_Dotcom3_Click);
+            this.Key_tt3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.functionsTable.SetColumnSpan(this.Key_tt3, 2);
+            this.Key_tt3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Key_tt3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Key_tt3.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Key_tt3.Location = new System.Drawing.Point(722, 229);
+            this.Key_tt3.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
+            this.Key_tt3.Name = "Key_tt3";
+            this.Key_tt3.Size = new System.Drawing.Size(76, 67);
+            this.Key_tt3.TabIndex = 33;
+            this.Key_tt3.Text = "Touch Tools";
+            this.Key_tt3.UseMnemonic = false;
+            this.Key_tt3.UseVisualStyleBackColor = true;
+            this.Key_tt3.Click += new System.EventHandler(this.Key_tt3_Click);
             // 
             // oskKey_Up
             // 
@@ -938,7 +938,7 @@ namespace DrariTia
         private DrariTia.OSKKey Key_RShift2;
         private DrariTia.OSKKey AlphaSwitch;
         private DrariTia.OSKKey Key_Space2;
-        private DrariTia.OSKKey Key_DotCom2;
+        private DrariTia.OSKKey Key_tt2;
         private DrariTia.OSKKey Key_Hide2;
         private DrariTia.OSKKey Key_0;
         private DrariTia.OSKKey Key_Control2;
@@ -979,7 +979,7 @@ namespace DrariTia
         private DrariTia.OSKKey Key_End;
         private DrariTia.OSKKey Key_PageDown;
         private DrariTia.OSKKey NumSwitch;
-        private DrariTia.OSKKey Key_Dotcom3;
+        private DrariTia.OSKKey Key_tt3;
         private DrariTia.OSKKey oskKey_Up;
         private System.Windows.Forms.Panel functions;
         private System.Windows.Forms.Timer mykbtimer;

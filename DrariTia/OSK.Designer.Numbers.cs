@@ -63,7 +63,7 @@ namespace DrariTia
             this.Key_tt.Text = "Touch Tools";
             this.Key_tt.UseMnemonic = false;
             this.Key_tt.UseVisualStyleBackColor = true;
-            this.Key_tt.Click += new System.EventHandler(this.Key_DotCom_Click);
+            this.Key_tt.Click += new System.EventHandler(this.Key_tt_Click);
             // 
             // Key_Hide
             // 
@@ -266,7 +266,7 @@ namespace DrariTia
             this.numberstable.Controls.Add(this.Key_RShift2, 20, 2);
             this.numberstable.Controls.Add(this.AlphaSwitch, 16, 3);
             this.numberstable.Controls.Add(this.Key_Space2, 6, 3);
-            this.numberstable.Controls.Add(this.Key_DotCom2, 18, 3);
+            this.numberstable.Controls.Add(this.Key_tt2, 18, 3);
             this.numberstable.Controls.Add(this.Key_Hide2, 20, 3);
             this.numberstable.Controls.Add(this.Key_0, 18, 0);
             this.numberstable.Controls.Add(this.Key_Control2, 0, 3);
@@ -883,22 +883,22 @@ namespace DrariTia
             this.Key_Space2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Key_Space2_MouseDown);
             this.Key_Space2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Key_Space2_MouseUp);
             // 
-            // Key_DotCom2
+            // Key_tt2
             // 
-            this.Key_DotCom2.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.numberstable.SetColumnSpan(this.Key_DotCom2, 2);
-            this.Key_DotCom2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Key_DotCom2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.Key_DotCom2.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Key_DotCom2.Location = new System.Drawing.Point(722, 229);
-            this.Key_DotCom2.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
-            this.Key_DotCom2.Name = "Key_DotCom2";
-            this.Key_DotCom2.Size = new System.Drawing.Size(76, 67);
-            this.Key_DotCom2.TabIndex = 34;
-            this.Key_DotCom2.Text = "Touch Tools";
-            this.Key_DotCom2.UseMnemonic = false;
-            this.Key_DotCom2.UseVisualStyleBackColor = true;
-            this.Key_DotCom2.Click += new System.EventHandler(this.Key_DotCom2_Click);
+            this.Key_tt2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.numberstable.SetColumnSpan(this.Key_tt2, 2);
+            this.Key_tt2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Key_tt2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.Key_tt2.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Key_tt2.Location = new System.Drawing.Point(722, 229);
+            this.Key_tt2.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
+            this.Key_tt2.Name = "Key_tt2";
+            this.Key_tt2.Size = new System.Drawing.Size(76, 67);
+            this.Key_tt2.TabIndex = 34;
+            this.Key_tt2.Text = "Touch Tools";
+            this.Key_tt2.UseMnemonic = false;
+            this.Key_tt2.UseVisualStyleBackColor = true;
+            this.Key_tt2.Click += new System.EventHandler(this.Key_tt2_Click);
             // 
             // Key_Hide2
             // 

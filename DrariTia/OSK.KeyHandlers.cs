@@ -635,7 +635,7 @@ namespace DrariTia
             SingleModifierCheck();
         }
 
-        private void Key_DotCom_Click(object sender, EventArgs e)
+        private void Key_tt_Click(object sender, EventArgs e)
         {
             if (mysound == true)
             {
@@ -1340,7 +1340,7 @@ namespace DrariTia
             SingleModifierCheck();
         }
 
-        private void Key_DotCom2_Click(object sender, EventArgs e)
+        private void Key_tt2_Click(object sender, EventArgs e)
         {
             if (mysound == true)
             {
@@ -3202,7 +3202,7 @@ namespace DrariTia
             numbers.BringToFront();
         }
 
-        private void Key_Dotcom3_Click(object sender, EventArgs e)
+        private void Key_tt3_Click(object sender, EventArgs e)
         {
             if (mysound == true)
             {

@@ -325,8 +325,8 @@ namespace DrariTia
                 {
                     Key_tt.Visible = false;
                     FullKey_TTools.Visible = false;
-                	Key_DotCom2.Visible = false;
-			        Key_Dotcom3.Visible = false;
+                	Key_tt2.Visible = false;
+			        Key_tt3.Visible = false;
                 }
                 myowner.keyboardon = 1;
                 // mysize must be set before this line, since the height depends on it.

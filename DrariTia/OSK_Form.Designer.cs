@@ -84,7 +84,7 @@ namespace DrariTia
             this.Key_RShift2 = new DrariTia.OSKKey();
             this.AlphaSwitch = new DrariTia.OSKKey();
             this.Key_Space2 = new DrariTia.OSKKey();
-            this.Key_DotCom2 = new DrariTia.OSKKey();
+            this.Key_tt2 = new DrariTia.OSKKey();
             this.Key_Hide2 = new DrariTia.OSKKey();
             this.Key_0 = new DrariTia.OSKKey();
             this.Key_Control2 = new DrariTia.OSKKey();
@@ -125,7 +125,7 @@ namespace DrariTia
             this.Key_End = new DrariTia.OSKKey();
             this.Key_PageDown = new DrariTia.OSKKey();
             this.NumSwitch = new DrariTia.OSKKey();
-            this.Key_Dotcom3 = new DrariTia.OSKKey();
+            this.Key_tt3 = new DrariTia.OSKKey();
             this.oskKey_Up = new DrariTia.OSKKey();
             this.functions = new System.Windows.Forms.Panel();
             this.mykbtimer = new System.Windows.Forms.Timer(this.components);

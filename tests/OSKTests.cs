@@ -111,7 +111,7 @@ public class OSKTests : IDisposable
         int h = shell.Height, w = shell.Width;
         Assert.Equal(new System.Drawing.Rectangle(0, h - (int)Math.Round(h * 0.3), w, (int)Math.Round(h * 0.3)), osk.Bounds);
         Assert.Equal(0, osk.Controls.GetChildIndex(Get<Panel>("fullkeys")));
-        Assert.All(new[] { "Key_tt", "Key_DotCom2", "Key_Dotcom3", "FullKey_TTools" }, k => Assert.False(Get<OSKKey>(k).Visible));
+        Assert.All(new[] { "Key_tt", "Key_tt2", "Key_tt3", "FullKey_TTools" }, k => Assert.False(Get<OSKKey>(k).Visible));
         Assert.Equal(1, shell.keyboardon);
         Assert.Equal("0, 43, " + w + ", " + (h - 43 - Convert.ToInt32((h - 43) * 0.3)), WorkArea());
 
