@@ -1,4 +1,4 @@
-// Form1.5.cs imports this namespace; nothing from it is used.
+// Form1.HelpAndTabs.cs imports this namespace; nothing from it is used.
 namespace SETUPSCR
 {
 }
