@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Security.Principal;
 using Ionic.Zip;
 using AxShockwaveFlashObjects;
-using SETUPSCR;
 using System.Resources;
 using System.Management;
 
