@@ -346,7 +346,7 @@ namespace VelleTro
 
 		private void btnAction_Click(object sender, System.EventArgs e)
 		{
-		    string tempD = txtAction.Text;
+		    string lastaction = txtAction.Text;
 
 		    ofdBtnA.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
 			
@@ -358,7 +358,7 @@ namespace VelleTro
 			}
 			else
 			{
-				txtAction.Text = tempD;
+				txtAction.Text = lastaction;
 			}
 
 		}
@@ -393,7 +393,7 @@ namespace VelleTro
 
         private void btnLarge_Click(object sender, EventArgs e)
         {
-            string tempE = txtLarge.Text;
+            string lastimg = txtLarge.Text;
             // Browsing starts in the Icons folder of the theme selected by comboBox21 and
             // comboBox20.
             ofdBtnI.InitialDirectory = System.Windows.Forms.Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Icons\\";
@@ -449,7 +449,7 @@ namespace VelleTro
             }
             else
             {
-                txtLarge.Text = tempE;
+                txtLarge.Text = lastimg;
             }
         }
 

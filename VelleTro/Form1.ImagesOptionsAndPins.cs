@@ -163,8 +163,7 @@ namespace VelleTro
             ofdShutdown.InitialDirectory = Application.StartupPath;
             ofdShutdown.ShowDialog();
             txtShutdown.Text = "";
-            String filename = ofdShutdown.FileName;
-            txtShutdown.Text = filename;
+            txtShutdown.Text = ofdShutdown.FileName;
             if (txtShutdown.Text == "")
                 txtShutdown.Text = temp;
         }
@@ -217,8 +216,7 @@ namespace VelleTro
             // there. An empty FileName keeps the previous link.
             ofdWelcome.ShowDialog();
             txtWelIni.Text = "";
-            String filename = ofdWelcome.FileName;
-            txtWelIni.Text = filename;
+            txtWelIni.Text = ofdWelcome.FileName;
             if (txtWelIni.Text == "")
                 txtWelIni.Text = templink;
 

@@ -190,7 +190,7 @@ namespace VelleTro
         private void btnBkgnd_Click(object sender, EventArgs e)
         {
             // Remembered so that cancelling the dialog restores the previous path.
-            string text = this.txtBkgnd.Text;
+            string lastimg = this.txtBkgnd.Text;
             // The folder is built from the two combo selections. With comboBox21 on "Gloss Black"
             // and comboBox20 on "EN" it is StartupPath\Themes\Gloss Black\EN\Backgrounds\.
             this.ofdBkgnd.InitialDirectory = Application.StartupPath + @"\Themes\" + this.comboBox21.SelectedItem + @"\" + this.comboBox20.SelectedItem + @"\Backgrounds\";
@@ -241,11 +241,11 @@ namespace VelleTro
             {
                 // Cancel reloads the picture from the previous path rather than keeping the
                 // existing Image object, which is disposed. An empty path has nothing to reload.
-                this.txtBkgnd.Text = text;
-                if (text != "")
+                this.txtBkgnd.Text = lastimg;
+                if (lastimg != "")
                 {
                     Image old = this.pictureBox18.BackgroundImage;
-                    this.pictureBox18.BackgroundImage = Image.FromFile(text);
+                    this.pictureBox18.BackgroundImage = Image.FromFile(lastimg);
                     if (old != null && old != this.pictureBox18.ErrorImage) old.Dispose();
                 }
             }

@@ -462,7 +462,7 @@ namespace VelleTro
 
         private void button37_Click(object sender, EventArgs e)
         {
-            string tempT7B8A = textBox19.Text;
+            string lastimg = textBox19.Text;
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
@@ -503,13 +503,13 @@ namespace VelleTro
             }
             else
             {
-                textBox19.Text = tempT7B8A;
+                textBox19.Text = lastimg;
             }
         }
 
         private void button36_Click(object sender, EventArgs e)
         {
-            string tempT7B8B = textBox22.Text;
+            string lastimg = textBox22.Text;
             ofdTabs.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Tabs\\";
             if (ofdTabs.ShowDialog() != DialogResult.Cancel)
             {
@@ -551,7 +551,7 @@ namespace VelleTro
             }
             else
             {
-                textBox22.Text = tempT7B8B;
+                textBox22.Text = lastimg;
             }
         }
 
@@ -601,7 +601,7 @@ namespace VelleTro
 
         private void button39_Click_1(object sender, EventArgs e)
         {
-            string tempTABA = txtTabBar.Text;
+            string lastimg = txtTabBar.Text;
             ofdTabBar.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\";
             if (ofdTabBar.ShowDialog() != DialogResult.Cancel)
             {
@@ -647,15 +647,15 @@ namespace VelleTro
             }
             else
             {
-                txtTabBar.Text = tempTABA;
+                txtTabBar.Text = lastimg;
                 System.Drawing.Image old = pbtabbar.BackgroundImage;
-                if (tempTABA == "")
+                if (lastimg == "")
                 {
                     pbtabbar.BackgroundImage = null;
                 }
                 else
                 {
-                    pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(tempTABA);
+                    pbtabbar.BackgroundImage = System.Drawing.Image.FromFile(lastimg);
                 }
                 if (old != null && old != pbtabbar.ErrorImage) old.Dispose();
             }

@@ -1152,8 +1152,7 @@ namespace VelleTro
             ofdAUP.InitialDirectory = Application.StartupPath + "\\Themes\\" + comboBox21.SelectedItem + "\\" + comboBox20.SelectedItem + "\\Resources\\";
             ofdAUP.ShowDialog();
             txtaup.Text = "";
-            var file = ofdAUP.FileName;
-            txtaup.Text = file;
+            txtaup.Text = ofdAUP.FileName;
             // An empty FileName puts the previous path back, so the box is never left blank by the
             // dialog. Unlike the Flash picker, nothing is previewed.
             if (txtaup.Text == "")
