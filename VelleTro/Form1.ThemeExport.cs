@@ -197,7 +197,7 @@ namespace VelleTro
         // paths, then stage and zip.
         foreach (Object selecteditem in export.clbthemes.CheckedItems)
         {
-        themefile = new IniFile(Application.StartupPath + "\\Themes\\" + Convert.ToString(selecteditem.ToString()) + "\\" + Convert.ToString(selecteditem.ToString()) + ".ini");
+        themefile = new IniFile(Application.StartupPath + "\\Themes\\" + selecteditem.ToString() + "\\" + selecteditem.ToString() + ".ini");
 
         tabsFile = new StreamReader(themefile.IniReadValue(Convert.ToString(comboBox20.SelectedItem), "Tabs"));
         tabLine = tabsFile.ReadLine();
