@@ -427,12 +427,12 @@ namespace VelleTro
             tabControl7.SelectedTab = tabPage18;
         }
 
-        private string MyEncryptString(string strEncrypted)
+        private string MyEncryptString(string plainString)
         {
 
             try
             {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(strEncrypted);
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(plainString);
                 string encryptedData = Convert.ToBase64String(b);
                 return encryptedData;
             }
