@@ -8,7 +8,7 @@ namespace VelleTro
 {
 	public partial class Form1 : Form
 	{
-		#region Kiosk Font Settings page
+		#region Themes page
 		private void button35_Click(object sender, EventArgs e)
 		{
 			ThemeName themename = new ThemeName();
@@ -42,10 +42,10 @@ namespace VelleTro
 				                          @"\Dock");
 				
 				//create theme from a copy directory from gloss black
-				string appPath = Application.StartupPath + @"\Themes\" + "Gloss Black" + @"\";
+				string stockTheme = Application.StartupPath + @"\Themes\" + "Gloss Black" + @"\";
 				string copyTheme = Application.StartupPath + @"\Themes\" + themename.nametheme + @"\";
 				
-				DirectoryInfo trootdir = new DirectoryInfo(appPath);
+				DirectoryInfo trootdir = new DirectoryInfo(stockTheme);
 				// Only files directly in the stock theme folder are listed; subfolders are handled
 				// separately.
 				FileInfo[] tfiles = trootdir.GetFiles("*.*");
@@ -72,7 +72,7 @@ namespace VelleTro
 					{
 						foreach (FileInfo fileI in tfiles)
 						{
-							System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
+							System.IO.File.Copy(stockTheme + fileI.Name, copyTheme + fileI.Name, true);
 						}
 					}
 					else if (result7 == DialogResult.No) return;
@@ -81,7 +81,7 @@ namespace VelleTro
 				{
 					foreach (FileInfo fileI in tfiles)
 					{
-						System.IO.File.Copy(appPath + fileI.Name, copyTheme + fileI.Name, true);
+						System.IO.File.Copy(stockTheme + fileI.Name, copyTheme + fileI.Name, true);
 					}
 				}
 				
@@ -120,7 +120,7 @@ namespace VelleTro
 				                        "" + copyTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\dockexclusions.ini");
 				
 				//copy gloss black language pack
-				DirectoryInfo dirsource = new DirectoryInfo(appPath + Convert.ToString(themename.comboBox1.SelectedItem) + "\\");
+				DirectoryInfo dirsource = new DirectoryInfo(stockTheme + Convert.ToString(themename.comboBox1.SelectedItem) + "\\");
 				// Only the top-level files of the language folder are copied; the Backgrounds,
 				// Flash, Icons, Tabs and Dock folders created above stay empty.
 				FileInfo[] languagepackfiles = dirsource.GetFiles("*.*");
