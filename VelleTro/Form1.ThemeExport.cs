@@ -83,7 +83,7 @@ namespace VelleTro
         themefile.IniReadValue(Convert.ToString(comboBox20.SelectedItem), "Kiosk"));
         sw3.WriteLine(get3.Replace("\\Gloss Black\\", "\\" + selecteditem + "\\"));
         sw3.Close();
-        //Editing Themes.ini file
+        //Editing Tabs file
         form.progressBar1.PerformStep();
         StreamReader sr4 = new StreamReader(
         themefile.IniReadValue(Convert.ToString(comboBox20.SelectedItem), "Tabs"));
@@ -420,7 +420,7 @@ namespace VelleTro
         sw3.WriteLine(get3.Replace("\\Gloss Black\\", "\\" + selecteditem + "\\"));
         sw3.Close();
         form.progressBar1.PerformStep();
-        //Editing Themes.ini file
+        //Editing Tabs file
         StreamReader sr4 = new StreamReader(themefile.IniReadValue(Convert.ToString(comboBox20.SelectedItem), "Tabs"));
         String get4 = sr4.ReadToEnd();
         sr4.Close();
