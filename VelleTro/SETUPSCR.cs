@@ -1,4 +1,0 @@
-// Form1.5.cs imports this namespace; nothing from it is used.
-namespace SETUPSCR
-{
-}
