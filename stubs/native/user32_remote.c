@@ -1,5 +1,5 @@
-/* Stand-in for the user32.dll functions the shell's remote control calls (Shell.4.cs remotecontrol,
- * Shell.7.cs RemDoMouseClick), done for real on the X display:
+/* Stand-in for the user32.dll functions the shell's remote control calls (Shell.MiniTabsAndRemote.cs remotecontrol,
+ * Shell.MoveUpAndRemoteMouse.cs RemDoMouseClick), done for real on the X display:
  *   mouse_event          - pointer moves and button presses injected with XTest;
  *   GetForegroundWindow  - the top-level window that has the keyboard focus (under "pointer root"
  *                          focus, the top-level window under the pointer);
