@@ -2371,9 +2371,9 @@ namespace DrariTia
             else if (tabsactive == true)
             {
                 // This runs only when buttonsactive is false. Here a right move calls
-                // tabswitchleft and makes no select or deselect call, so the button selection
+                // tabswitchnext and makes no select or deselect call, so the button selection
                 // flags keep their values.
-                tabswitchleft();
+                tabswitchnext();
             }
         }
     }

@@ -367,7 +367,7 @@ namespace DrariTia
         /// 7 back to 1. Tab 8 is never a target, and when tab 8 is active nothing happens. If no
         /// other tab qualifies, the current tab stays and the label is not changed.
         /// </summary>
-        internal void tabswitchleft()
+        internal void tabswitchnext()
         {
             // From tab 1 the search order is 2 to 7. Tab 1 itself is not checked, so it stays
             // active if all others are skipped.
@@ -683,11 +683,11 @@ namespace DrariTia
         }
 
         /// <summary>
-        /// Mirror of tabswitchleft. It moves to the next lower-numbered eligible tab, wrapping from
+        /// Mirror of tabswitchnext. It moves to the next lower-numbered eligible tab, wrapping from
         /// 1 to 7, skips secure or disabled tabs, never selects tab 8, and does nothing while tab 8
         /// is active.
         /// </summary>
-        internal void tabswitchright()
+        internal void tabswitchprevious()
         {
             if (tab1active)
             {

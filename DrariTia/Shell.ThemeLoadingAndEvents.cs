@@ -2162,7 +2162,7 @@ namespace DrariTia
         /// <param name="e">Parameter that can be passed to bind additional data to the event</param>
         private void btnTabSwitchLeft_Click(object sender, EventArgs e)
         {
-            tabswitchleft();
+            tabswitchnext();
         }
 
         /// <summary>
@@ -2172,7 +2172,7 @@ namespace DrariTia
         /// <param name="e">Parameter that can be passed to bind additional data to the event</param>
         private void btnTabSwitchRight_Click(object sender, EventArgs e)
         {
-            tabswitchright();
+            tabswitchprevious();
         }
 
         /// <summary>
@@ -2263,7 +2263,7 @@ namespace DrariTia
             {
                 if (buttonsactive == false && tabsactive == true)
                 {
-                    tabswitchright();
+                    tabswitchprevious();
                 }
             }
             else if (e.KeyCode == Keys.Enter)
