@@ -2419,13 +2419,13 @@ namespace DrariTia
 
         /// <summary>
         /// The remote-control library posts each byte from the remote as the message registered as
-        /// MSG_MDC_COMM (foo), with the byte in wParam. remotecontrol turns it into a key or a
+        /// MSG_MDC_COMM (mdcmessage), with the byte in wParam. remotecontrol turns it into a key or a
         /// pointer action. Every message still goes to the form's own handling.
         /// </summary>
         /// <param name="m">The window message</param>
         protected override void WndProc(ref Message m)
         {
-            if ((uint)m.Msg == foo)
+            if ((uint)m.Msg == mdcmessage)
             {
                 remotecontrol(new byte[] { (byte)m.WParam.ToInt32() });
             }

@@ -165,7 +165,7 @@ namespace DrariTia
         /// same string, so this value can be matched against messages from the remote-control
         /// library.
         /// </summary>
-        private uint foo = Shell.RegisterWindowMessage("MSG_MDC_COMM");
+        private uint mdcmessage = Shell.RegisterWindowMessage("MSG_MDC_COMM");
 
 		private GlobalHooks myhook;
 

@@ -306,8 +306,8 @@ public class ShellTests : IDisposable
 
     void Remote(byte b)
     {
-        uint foo = Get<uint>("foo");
-        var m = Message.Create(shell.Handle, (int)foo, (IntPtr)b, IntPtr.Zero);
+        uint mdcmessage = Get<uint>("mdcmessage");
+        var m = Message.Create(shell.Handle, (int)mdcmessage, (IntPtr)b, IntPtr.Zero);
         object[] args = { m };
         typeof(Shell).GetMethod("WndProc", Any).Invoke(shell, args);
         Pump(200);
