@@ -30,7 +30,7 @@ namespace DrariTia
             Application.SetCompatibleTextRenderingDefault(false);
             Application.ThreadException += OnUnhandledException;
             IniFile debug = new IniFile(Application.StartupPath + "\\debug.ini");
-            TextWriter test = new StreamWriter(Temp + "\\tkiosklog.log");
+            TextWriter log = new StreamWriter(Temp + "\\tkiosklog.log");
             String windir = Environment.GetEnvironmentVariable("windir");
 
             String programFilesPath;
@@ -59,10 +59,10 @@ namespace DrariTia
                 }
             }
 
-            using (m = new Mutex(true, "CalriLor", out bool bloat))
+            using (m = new Mutex(true, "CalriLor", out bool createdNew))
             {
 				//--Fire up a splash screen-------------------------------------
-				if (bloat)
+				if (createdNew)
                 {
                     Splash progress = new Splash();
                     progress.Show();
@@ -109,14 +109,14 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting Clear History");
+                            log.WriteLine(DateTime.Now + " Starting Clear History");
                         }
                         clearHist.StartInfo.FileName = programFilesPath + "\\Clear History\\ClearHistory.exe";
                         clearHist.StartInfo.Arguments = "-hidden";
                         clearHist.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
                     Process fbwfstatus = new Process(); // Start FBWF Status.exe (which checks if FBWF is enabled)
@@ -124,7 +124,7 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Checking Write Filter Status");
+                            log.WriteLine(DateTime.Now + " Checking Write Filter Status");
                         }
                         fbwfstatus.StartInfo.FileName = programFilesPath + "\\Garralor\\Garralor Disk Protection\\fbwfstatus.exe";
                         fbwfstatus.Start();
@@ -139,20 +139,20 @@ namespace DrariTia
                     }
                     if (debug.IniReadValue("Debug", "Enabled") == "1")
                     {
-                        test.WriteLine(DateTime.Now + " Done");
+                        log.WriteLine(DateTime.Now + " Done");
                     }
                     Process p = new Process(); // Start Garralor Startup if its there.
                     if (File.Exists(Application.StartupPath + "\\tss.exe"))
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting TSS");
+                            log.WriteLine(DateTime.Now + " Starting TSS");
                         }
                         p.StartInfo.FileName = Application.StartupPath + "\\tss.exe";
                         p.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
                     Process pp = new Process(); // Start Pre-Boot Shell (if its there without checking the key).
@@ -160,13 +160,13 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting PBS");
+                            log.WriteLine(DateTime.Now + " Starting PBS");
                         }
                         pp.StartInfo.FileName = Application.StartupPath + "\\pbs.exe";
                         pp.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                         try
                         {
@@ -182,17 +182,17 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting Boot Cleanup");
+                            log.WriteLine(DateTime.Now + " Starting Boot Cleanup");
                         }
                         bootcleanup.StartInfo.FileName = Application.StartupPath + "\\BootCleanup.exe";
                         bootcleanup.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
 
-                    test.Close();
+                    log.Close();
 
                     //---------------------------------------------------
                     if (debug.IniReadValue("Mode", "ShellMode") == "0")
