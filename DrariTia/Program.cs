@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FlickLib;
 using System.Threading;
 using System.Diagnostics;
 using System.Management;

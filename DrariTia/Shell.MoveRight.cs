@@ -6,7 +6,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Security.Principal;
 using System.Windows.Forms;
-using DrariTia.Properties;
 
 namespace DrariTia
 {
