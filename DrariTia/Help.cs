@@ -254,13 +254,12 @@ namespace DrariTia
             this.mybeaconid = new IniFile(@"C:\Program Files\Garralor\Garralor Beacon\BOTS\beacon.ini");
             this.InitializeComponent();
             this.getthemes = new IniFile(System.Windows.Forms.Application.StartupPath + @"\Themes\themes.ini");
-            string[] strArray = this.getthemes.IniReadSections();
-            foreach(string section in strArray)
+            foreach(string section in this.getthemes.IniReadSections())
             {
                 // Only a value of exactly "1" enables a theme, and the first enabled section wins.
                 // At least one must be enabled, or kiosk stays null when the Help keys are read
                 // below.
-                if(!(this.getthemes.IniReadValue(section, "Enabled") != "1"))
+                if(this.getthemes.IniReadValue(section, "Enabled") == "1")
                 {
                     // The theme folder and its ini file both take the section name, e.g.
                     // Themes\X\X.ini.

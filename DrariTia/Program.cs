@@ -48,8 +48,7 @@ namespace DrariTia
             IniFile startup = new IniFile(Application.StartupPath + "\\start.ini");
 
             vs = os.Version;
-            String[] themeName = Themes.IniReadSections();
-            foreach (String str in themeName)
+            foreach (String str in Themes.IniReadSections())
             {
                 if (Themes.IniReadValue(str, "Enabled") == "1")
                 {

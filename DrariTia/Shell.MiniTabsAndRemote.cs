@@ -362,12 +362,10 @@ namespace DrariTia {
 					}else if ( c == 8) {
 						SendKeys.SendWait("{PGDN}");
 					}else if ( c == 180) {
-						IntPtr activefrm;
-						activefrm=GetForegroundWindow();
-						// 0x10 is WM_CLOSE. It asks the foreground window to close, which is not
-						// the same as killing it. SendMessage waits until that window has handled
-						// the message, so the next byte is not processed before then.
-						SendMessage(activefrm, 0x10, 0, 0);
+						// WM_CLOSE asks the foreground window to close, which is not the same as
+						// killing it. SendMessage waits until that window has handled the message,
+						// so the next byte is not processed before then.
+						SendMessage(GetForegroundWindow(), WM_CLOSE, 0, 0);
 					}else if ( c == 248) { //mouse mode
 						ModeChange();
 					}
@@ -385,9 +383,7 @@ namespace DrariTia {
 					}else if ( c == 22) {
 						RemDoMouseClick();
 					}else if ( c == 180) {
-						IntPtr activefrm;
-						activefrm=GetForegroundWindow();
-						SendMessage(activefrm, 0x10, 0, 0);
+						SendMessage(GetForegroundWindow(), WM_CLOSE, 0, 0);
 					}else if ( c == 248) { //click mode
 						ModeChange();
 					}

@@ -617,12 +617,10 @@ namespace DrariTia
 				languageSelector.Dispose();
 			}
 			this.themes = new IniFile(Application.StartupPath + "\\Themes\\themes.ini");
-			string[] array = this.themes.IniReadSections();
-			string[] array2 = array;
 			// Only the first section in themes.ini with Enabled=1 is used, and the loop stops
 			// there. If no theme is enabled, settings and kiosk stay null, and the reads below
 			// throw a NullReferenceException.
-			foreach (string section in array2)
+			foreach (string section in this.themes.IniReadSections())
 			{
 				if (this.themes.IniReadValue(section, "Enabled") == "1")
 				{
