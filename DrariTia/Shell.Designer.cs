@@ -328,7 +328,7 @@ namespace DrariTia
             this.btnDDM.Text = "\u25BC";
             this.btnDDM.Click += new System.EventHandler(this.btnDDM_Click);
             //
-            // tabSwitchPanel: the active tab's name between the previous- and next-tab buttons
+            // tabSwitchPanel: the active tab's name between "<" (next tab) and ">" (previous tab)
             //
             this.tabSwitchPanel.BackColor = System.Drawing.Color.Transparent;
             this.tabSwitchPanel.ColumnCount = 3;
