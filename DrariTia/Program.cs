@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FlickLib;
 using System.Threading;
 using System.Diagnostics;
 using System.Management;
@@ -30,7 +29,7 @@ namespace DrariTia
             Application.SetCompatibleTextRenderingDefault(false);
             Application.ThreadException += OnUnhandledException;
             IniFile debug = new IniFile(Application.StartupPath + "\\debug.ini");
-            TextWriter test = new StreamWriter(Temp + "\\tkiosklog.log");
+            TextWriter log = new StreamWriter(Temp + "\\tkiosklog.log");
             String windir = Environment.GetEnvironmentVariable("windir");
 
             String programFilesPath;
@@ -49,8 +48,7 @@ namespace DrariTia
             IniFile startup = new IniFile(Application.StartupPath + "\\start.ini");
 
             vs = os.Version;
-            String[] themeName = Themes.IniReadSections();
-            foreach (String str in themeName)
+            foreach (String str in Themes.IniReadSections())
             {
                 if (Themes.IniReadValue(str, "Enabled") == "1")
                 {
@@ -59,10 +57,10 @@ namespace DrariTia
                 }
             }
 
-            using (m = new Mutex(true, "CalriLor", out bool bloat))
+            using (m = new Mutex(true, "CalriLor", out bool createdNew))
             {
 				//--Fire up a splash screen-------------------------------------
-				if (bloat)
+				if (createdNew)
                 {
                     Splash progress = new Splash();
                     progress.Show();
@@ -109,14 +107,14 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting Clear History");
+                            log.WriteLine(DateTime.Now + " Starting Clear History");
                         }
                         clearHist.StartInfo.FileName = programFilesPath + "\\Clear History\\ClearHistory.exe";
                         clearHist.StartInfo.Arguments = "-hidden";
                         clearHist.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
                     Process fbwfstatus = new Process(); // Start FBWF Status.exe (which checks if FBWF is enabled)
@@ -124,7 +122,7 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Checking Write Filter Status");
+                            log.WriteLine(DateTime.Now + " Checking Write Filter Status");
                         }
                         fbwfstatus.StartInfo.FileName = programFilesPath + "\\Garralor\\Garralor Disk Protection\\fbwfstatus.exe";
                         fbwfstatus.Start();
@@ -139,20 +137,20 @@ namespace DrariTia
                     }
                     if (debug.IniReadValue("Debug", "Enabled") == "1")
                     {
-                        test.WriteLine(DateTime.Now + " Done");
+                        log.WriteLine(DateTime.Now + " Done");
                     }
                     Process p = new Process(); // Start Garralor Startup if its there.
                     if (File.Exists(Application.StartupPath + "\\tss.exe"))
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting TSS");
+                            log.WriteLine(DateTime.Now + " Starting TSS");
                         }
                         p.StartInfo.FileName = Application.StartupPath + "\\tss.exe";
                         p.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
                     Process pp = new Process(); // Start Pre-Boot Shell (if its there without checking the key).
@@ -160,13 +158,13 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting PBS");
+                            log.WriteLine(DateTime.Now + " Starting PBS");
                         }
                         pp.StartInfo.FileName = Application.StartupPath + "\\pbs.exe";
                         pp.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                         try
                         {
@@ -182,17 +180,17 @@ namespace DrariTia
                     {
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Starting Boot Cleanup");
+                            log.WriteLine(DateTime.Now + " Starting Boot Cleanup");
                         }
                         bootcleanup.StartInfo.FileName = Application.StartupPath + "\\BootCleanup.exe";
                         bootcleanup.Start();
                         if (debug.IniReadValue("Debug", "Enabled") == "1")
                         {
-                            test.WriteLine(DateTime.Now + " Done");
+                            log.WriteLine(DateTime.Now + " Done");
                         }
                     }
 
-                    test.Close();
+                    log.Close();
 
                     //---------------------------------------------------
                     if (debug.IniReadValue("Mode", "ShellMode") == "0")

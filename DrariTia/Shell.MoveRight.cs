@@ -6,7 +6,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Security.Principal;
 using System.Windows.Forms;
-using DrariTia.Properties;
 
 namespace DrariTia
 {
@@ -2371,9 +2370,9 @@ namespace DrariTia
             else if (tabsactive == true)
             {
                 // This runs only when buttonsactive is false. Here a right move calls
-                // tabswitchleft and makes no select or deselect call, so the button selection
+                // tabswitchnext and makes no select or deselect call, so the button selection
                 // flags keep their values.
-                tabswitchleft();
+                tabswitchnext();
             }
         }
     }
